@@ -718,7 +718,7 @@ namespace RenbeRo
             // so the engine is not left on gas.
             this.SwitchtoPetrol();
             this.Alg_Step = 0;
-            this.buttonSAutoTuning.Text = this.Languages[this.SelLang, 30];
+            this.buttonSAutoTuning.Text = Languages[SelLang, 30];
             this.textBoxKoef.Text = Message;
         }
 
