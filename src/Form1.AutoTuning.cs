@@ -24,6 +24,9 @@ namespace RenbeRo
         float[] LTable = new float[16];
         float[] FGTable = new float[16];
 
+        /// <summary>Counts this page's delays and timeouts; called by timer1_Tick.</summary>
+        void AutoTuningTick() { }
+
         private void buttonSAutoTuning_Click(object sender, EventArgs e) { }
         private void buttonATNext_Click(object sender, EventArgs e) { }
         private void trackBarKoef_ValueChanged(object sender, EventArgs e) { }

@@ -10,6 +10,9 @@ namespace RenbeRo
         bool FL_Load;
         int TimeOutLoad;
 
+        /// <summary>Counts this page's delays and timeouts; called by timer1_Tick.</summary>
+        void DataBaseTick() { }
+
         private void buttonSaveCD_Click(object sender, EventArgs e) { }
         private void buttonLoadCD_Click(object sender, EventArgs e) { }
         private void buttonSaveAD_Click(object sender, EventArgs e) { }

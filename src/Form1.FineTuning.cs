@@ -21,6 +21,9 @@ namespace RenbeRo
         int ReadTable_TimeOut;
         bool FL_DontSend_MAP;
 
+        /// <summary>Counts this page's delays and timeouts; called by timer1_Tick.</summary>
+        void FineTuningTick() { }
+
         public float HextoOne(byte Code) { return 1.0f; }
 
         public byte OnetoHex(decimal Value) { return 0; }

@@ -11,6 +11,13 @@ namespace RenbeRo
         public static int SelLang;
         bool FL_Set_Def;
 
+        /// <summary>
+        /// Takes the kept language (HKCU\Software\RenbeRo, value "Language"), or asks with
+        /// InitLanguage when none is kept or ask is set, keeps the choice, and puts the captions
+        /// into it.
+        /// </summary>
+        void SetLanguage(bool ask) { }
+
         private void roundButtonDefault_Click(object sender, EventArgs e) { }
         private void buttonCalibrate_Click(object sender, EventArgs e) { }
         private void roundButtonNozzlesCalc_Click(object sender, EventArgs e) { }
