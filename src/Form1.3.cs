@@ -478,6 +478,7 @@ namespace RenbeRo
             Cmd64[1] = (byte)(q + 3);
             Cmd64[3] = (byte)(q + 1);
             TX_ISR(Cmd64);
+            Microsoft.Win32.Registry.CurrentUser.CreateSubKey(@"Software\RenbeRo").SetValue("OBD", (int)Mask_OBD_config_W);
         }
 
         private void InitializeMyComponent()
