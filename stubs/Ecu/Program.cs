@@ -1,6 +1,9 @@
 // Entry of the ECU stand-in (see Ecu.cs): opens its end of the virtual serial cable and serves it.
+// With --point-program <cable end> it only points the program at the other end instead: it writes
+// HKCU\Software\RenbeRo "Port" = that path (the value Form1_Load opens) and exits; run.sh uses it.
 using System;
 using System.IO;
+using Microsoft.Win32;
 
 namespace EcuStandIn
 {
@@ -8,9 +11,17 @@ namespace EcuStandIn
     {
         static int Main(string[] args)
         {
+            if (args.Length == 2 && args[0] == "--point-program")
+            {
+                using (RegistryKey key = Registry.CurrentUser.CreateSubKey(@"Software\RenbeRo"))
+                {
+                    key.SetValue("Port", args[1]);
+                }
+                return 0;
+            }
             if (args.Length < 1)
             {
-                Console.Error.WriteLine("usage: EcuStandIn.exe <cable end>");
+                Console.Error.WriteLine("usage: EcuStandIn.exe <cable end> | --point-program <cable end>");
                 return 2;
             }
             using (FileStream port = new FileStream(args[0], FileMode.Open, FileAccess.ReadWrite))
