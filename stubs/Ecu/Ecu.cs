@@ -13,14 +13,18 @@ namespace EcuStandIn
     public partial class Ecu
     {
         readonly Stream port;
+        // Frames go out through a handle of their own: the engine thread sends while Run reads.
+        readonly Stream output;
         readonly object sendLock = new object();
 
         // State that more than one area reads: the 16-byte settings block (0x85), the 7-byte fuel
         // block (RPM/2, fuel type, power, cylinders, lambda type, reducer, rail), the coefficient
         // codes per band and driving mode, the MAP table, the fuel in use and the injector lines.
-        public byte[] SettingsBlock = new byte[16];
-        public byte[] FuelBlock = new byte[7];
-        public byte[] Koef = new byte[16];
+        // SettingsBlock: [2] Dcold, [3] Dwarm, [11] switchover pressure. FuelBlock: RPM/2 off, lpg,
+        // 70-100 hp, 4 cylinders, lambda 0..0.8 V, reducer 0, rail 0. Koef: code 25 = 1.196.
+        public byte[] SettingsBlock = { 0, 0, 40, 60, 0, 0, 0, 0, 0, 0, 0, 30, 0, 0, 0, 0 };
+        public byte[] FuelBlock = { 0, 0, 1, 1, 0, 0, 0 };
+        public byte[] Koef = { 25, 25, 25, 25, 25, 25, 25, 25, 25, 25, 25, 25, 25, 25, 25, 25 };
         public byte DrivingMode = 1;
         public byte[,] Map = new byte[16, 12];
         public byte Fuel;
@@ -30,6 +34,8 @@ namespace EcuStandIn
         public Ecu(Stream port)
         {
             this.port = port;
+            FileStream file = port as FileStream;
+            output = file == null ? port : new FileStream(file.Name, FileMode.Open, FileAccess.Write);
         }
 
         /// <summary>Sends one frame to the program.</summary>
@@ -51,8 +57,8 @@ namespace EcuStandIn
             }
             lock (sendLock)
             {
-                port.Write(frame.ToArray(), 0, frame.Count);
-                port.Flush();
+                output.Write(frame.ToArray(), 0, frame.Count);
+                output.Flush();
             }
         }
 
