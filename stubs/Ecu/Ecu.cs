@@ -35,7 +35,7 @@ namespace EcuStandIn
         {
             this.port = port;
             FileStream file = port as FileStream;
-            output = file == null ? port : new FileStream(file.Name, FileMode.Open, FileAccess.Write);
+            output = file == null ? port : new FileStream(file.SafeFileHandle, FileAccess.Write, 1);
         }
 
         /// <summary>Sends one frame to the program.</summary>
