@@ -166,16 +166,15 @@ namespace RenbeRo
             return tmpt + "V";
         }
 
-        // Raw sensor byte whose temperature, kept to 0..Max as RX_ISR keeps it, is nearest to
-        // Value; Text gets its degrees. TempTemp is left as it was.
-        byte TempRaw(int Value, int Max, out string Text)
+        // Raw sensor byte whose temperature is nearest to Value; Text gets its degrees. TempTemp is
+        // left as it was.
+        byte TempRaw(int Value, out string Text)
         {
             int Save = TempTemp, Best = 0, Diff = 1000;
             for (int b = 0; b < 256; b++)
             {
                 if (FL_Temp1) SetMinMaxTemp((byte)b, abTemp1, atTemp1); else SetMinMaxTemp((byte)b, abTemp2, atTemp2);
-                int d = Math.Abs(Math.Min(Math.Max(TempTemp, 0), Max) - Value);
-                if (d < Diff) { Diff = d; Best = b; };
+                if (Math.Abs(TempTemp - Value) < Diff) { Diff = Math.Abs(TempTemp - Value); Best = b; };
             };
             if (FL_Temp1) Text = SetMinMaxTemp((byte)Best, abTemp1, atTemp1); else Text = SetMinMaxTemp((byte)Best, abTemp2, atTemp2);
             TempTemp = Save;
@@ -406,7 +405,7 @@ namespace RenbeRo
         private void trackBarTempSwitch_ValueChanged(object sender, EventArgs e)
         {
             string Text;
-            Cmd13[2] = TempRaw(trackBarTempSwitch.Value, 100, out Text);
+            Cmd13[2] = TempRaw(trackBarTempSwitch.Value, out Text);
             labelTempPr.Text = Text;
             Timer_TempPr = 5;
         }
@@ -474,7 +473,7 @@ namespace RenbeRo
         private void trackBarIgnGAS_ValueChanged(object sender, EventArgs e)
         {
             string Text;
-            Cmd2F[2] = TempRaw(trackBarIgnGAS.Value, 60, out Text);
+            Cmd2F[2] = TempRaw(trackBarIgnGAS.Value, out Text);
             if (trackBarIgnGAS.Value == 60) labelIgnGAS.Text = Languages[SelLang, 95]; else labelIgnGAS.Text = Text;
             Timer_IgnGAS = 5;
         }

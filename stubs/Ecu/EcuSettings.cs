@@ -22,7 +22,7 @@ namespace EcuStandIn
             { 0x20, new byte[] { 0 } },
             { 0x21, new byte[] { 0 } },
             { 0x22, new byte[] { 1, 19, 42, 67, 84 } },
-            { 0x23, new byte[] { 1, 2 } },
+            { 0x23, new byte[] { 1, 3 } },
             { 0x24, new byte[] { 0xFF, 0xFF } },
             { 0x25, new byte[] { 3 } },
             { 0x26, new byte[] { 74 } },
