@@ -11,7 +11,9 @@ namespace RenbeRo
         byte[,] akoefArr = new byte[3, 16];
         PointF[] aptkoef = new PointF[16];
         Pen pen3 = new Pen(Color.Blue, 2);
-        float[,] ModeTable = new float[2, 16];
+        // Codes of driving mode 0 (economy) and mode 2 (sport) against the base mode 1.
+        float[,] ModeTable = new float[2, 16] { { 0.97f, 0.97f, 0.97f, 0.97f, 0.97f, 0.97f, 0.97f, 0.97f, 0.97f, 0.97f, 0.97f, 0.97f, 0.97f, 0.97f, 0.97f, 0.97f },
+                                                { 1.03f, 1.03f, 1.03f, 1.03f, 1.03f, 1.03f, 1.03f, 1.03f, 1.03f, 1.03f, 1.03f, 1.03f, 1.03f, 1.03f, 1.03f, 1.03f } };
         int DrivingMode = 1;
         bool FL_MustCalcKoef;
         bool FL_MustSendKoef;
@@ -22,23 +24,149 @@ namespace RenbeRo
         bool FL_DontSend_MAP;
 
         /// <summary>Counts this page's delays and timeouts; called by timer1_Tick.</summary>
-        void FineTuningTick() { }
+        void FineTuningTick()
+        {
+            // The coefficients are asked for once per connection, after the fuel reply of the
+            // connect burst, so no other 0x85 reply can be taken for them.
+            if (!FL_Connected)
+            {
+                FL_MustSendKoef = false;
+                FL_ReadEE_Koef = false;
+            }
+            else if (!FL_MustSendKoef && !FL_ReadEE_Koef && !FL_Read_Fuel)
+            {
+                FL_ReadEE_Koef = true;
+                Cmd10[2] = 0;
+                TX_ISR(Cmd10);
+            }
 
-        public float HextoOne(byte Code) { return 1.0f; }
+            // A column of the table that got no reply is asked for again.
+            if (ReadTable_TimeOut > 0)
+            {
+                ReadTable_TimeOut--;
+                if (ReadTable_TimeOut == 0)
+                {
+                    ReadTable_TimeOut = 40;
+                    TX_ISR(Cmd18);
+                }
+            }
 
-        public byte OnetoHex(decimal Value) { return 0; }
+            // Marks the cell of the current petrol-time band (row) and rpm (500 per column).
+            if (FL_Refresh_ball && dataGridView1.RowCount >= 16)
+            {
+                int col = RPM / 500;
+                if (col > 11) col = 11;
+                dataGridView1.ClearSelection();
+                dataGridView1[col, InjBenzin].Selected = true;
+            }
+            FL_Refresh_ball = false;
+        }
 
-        public void Left_Curve() { }
+        public float HextoOne(byte Code)
+        {
+            return 1.0f + Code * 1.5f / 191f;
+        }
 
-        public void Right_Curve() { }
+        public byte OnetoHex(decimal Value)
+        {
+            decimal temp = Math.Round((Value - 1.0m) * 191m / 1.5m);
+            if (temp < 0) temp = 0;
+            if (temp > 191) temp = 191;
+            return (byte)temp;
+        }
 
-        public void FillMyGrid() { }
+        public void Left_Curve()
+        {
+            decimal sm = (this.numericUpDownArr[0].Value - this.numericUpDownArr[5].Value) / 5;
+            this.numericUpDownArr[1].Value = this.numericUpDownArr[0].Value - 1 * sm * 1;
+            this.numericUpDownArr[2].Value = this.numericUpDownArr[0].Value - 2 * sm * (decimal)0.9;
+            this.numericUpDownArr[3].Value = this.numericUpDownArr[0].Value - 3 * sm * (decimal)0.9;
+            this.numericUpDownArr[4].Value = this.numericUpDownArr[0].Value - 4 * sm * 1;
+        }
 
-        private void checkBoxUseMAP_CheckedChanged(object sender, EventArgs e) { }
-        private void buttonRecordMAP_Click(object sender, EventArgs e) { }
-        private void buttonCalculateMAP_Click(object sender, EventArgs e) { }
-        private void buttonSave_Click(object sender, EventArgs e) { }
-        private void checkedListBox3_ItemCheck(object sender, ItemCheckEventArgs e) { }
-        private void dataGridView1_CellEndEdit(object sender, DataGridViewCellEventArgs e) { }
+        public void Right_Curve()
+        {
+            decimal sm = (this.numericUpDownArr[10].Value - this.numericUpDownArr[15].Value) / 5;
+            this.numericUpDownArr[11].Value = this.numericUpDownArr[10].Value - 1 * sm * 1;
+            this.numericUpDownArr[12].Value = this.numericUpDownArr[10].Value - 2 * sm * (decimal)0.9;
+            this.numericUpDownArr[13].Value = this.numericUpDownArr[10].Value - 3 * sm * (decimal)0.9;
+            this.numericUpDownArr[14].Value = this.numericUpDownArr[10].Value - 4 * sm * 1;
+        }
+
+        public void FillMyGrid()
+        {
+            dataGridView1.Rows.Clear();
+            for (int i = 0; i < 16; i++)
+            {
+                object[] row = new object[12];
+                for (int j = 0; j < 12; j++)
+                {
+                    row[j] = HextoOne(MAPTable[i, j]).ToString("0.00");
+                }
+                dataGridView1.Rows.Add(row);
+            }
+        }
+
+        private void checkBoxUseMAP_CheckedChanged(object sender, EventArgs e)
+        {
+            if (FL_DonotSend_UseMAP) return;
+            if (checkBoxUseMAP.Checked) Cmd1B[2] = 2; else Cmd1B[2] = 1;
+            TX_ISR(Cmd1B);
+        }
+
+        private void buttonRecordMAP_Click(object sender, EventArgs e)
+        {
+            // Column 0 goes first; each 0x8E reply sends the next one up to MaxSelColumn.
+            Cmd19[2] = 0;
+            for (int i = 0; i < 16; i++)
+            {
+                Cmd19[i + 3] = MAPTable[i, 0];
+            }
+            TX_ISR(Cmd19);
+        }
+
+        private void buttonCalculateMAP_Click(object sender, EventArgs e)
+        {
+            MakeMAPTable();
+        }
+
+        private void buttonSave_Click(object sender, EventArgs e)
+        {
+            // Records every band's coefficient, then the table.
+            for (byte i = 0; i < 16; i++)
+            {
+                Cmd14[2] = i;
+                Cmd14[3] = akoefWork[i];
+                TX_ISR(Cmd14);
+            }
+            buttonRecordMAP_Click(sender, e);
+        }
+
+        private void checkedListBox3_ItemCheck(object sender, ItemCheckEventArgs e)
+        {
+            // One mode is checked at a time. A mode read from the ECU or set by the
+            // auto-tuning is only shown; one the user picks is sent (Cmd10 with mode + 1, 0 reads)
+            // and its coefficients are loaded into the bands, which sends them.
+            if (e.NewValue != CheckState.Checked) return;
+            for (int i = 0; i < checkedListBox3.Items.Count; i++)
+            {
+                if (i != e.Index) checkedListBox3.SetItemCheckState(i, CheckState.Unchecked);
+            }
+            if (FL_ReadEE_Koef || FL_DontSend_MAP || e.Index == DrivingMode) return;
+            DrivingMode = e.Index;
+            checkedListBox4.SetItemCheckState(e.Index, CheckState.Checked);
+            Cmd10[2] = (byte)(DrivingMode + 1);
+            TX_ISR(Cmd10);
+            for (int i = 0; i < 16; i++)
+            {
+                numericUpDownArr[i].Value = (decimal)HextoOne(akoefArr[DrivingMode, i]);
+            }
+        }
+
+        private void dataGridView1_CellEndEdit(object sender, DataGridViewCellEventArgs e)
+        {
+            MAPTable[e.RowIndex, e.ColumnIndex] = OnetoHex(Convert.ToDecimal(dataGridView1[e.ColumnIndex, e.RowIndex].Value));
+            dataGridView1[e.ColumnIndex, e.RowIndex].Value = HextoOne(MAPTable[e.RowIndex, e.ColumnIndex]).ToString("0.00");
+        }
     }
 }
