@@ -43,7 +43,7 @@ namespace RenbeRo
 
             if (checkBoxRPM2.CheckState == CheckState.Checked)
                 if (checkBoxFG.CheckState == CheckState.Unchecked)
-                    HighRange = HighRange / 2;
+                    vradT = vradT * 2;
 
             if (radT < LowRange)
                 textBoxKoef.Text = Languages[SelLang, 42];
