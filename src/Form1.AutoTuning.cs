@@ -97,8 +97,6 @@ namespace RenbeRo
             bool ht = checkBoxHandTune.Checked;
             trackBarKoef.Value = akoefWork[Benzin_CK];
             trackBarKoef.Visible = ht;
-            buttonKoefP.Visible = ht;
-            buttonKoefM.Visible = ht;
             numericUpDownMinPT.Visible = ht;
             numericUpDownMaxPT.Visible = ht;
             labelMinPT.Visible = ht;

@@ -52,7 +52,7 @@ namespace RenbeRo
             }
 
             // Marks the cell of the current petrol-time band (row) and rpm (500 per column).
-            if (FL_Refresh_ball && dataGridView1.RowCount >= 16)
+            if (FL_Refresh_ball)
             {
                 int col = RPM / 500;
                 if (col > 11) col = 11;
@@ -95,15 +95,12 @@ namespace RenbeRo
 
         public void FillMyGrid()
         {
-            dataGridView1.Rows.Clear();
             for (int i = 0; i < 16; i++)
             {
-                object[] row = new object[12];
                 for (int j = 0; j < 12; j++)
                 {
-                    row[j] = HextoOne(MAPTable[i, j]).ToString("0.00");
+                    dataGridView1[j, i].Value = HextoOne(MAPTable[i, j]).ToString("0.00");
                 }
-                dataGridView1.Rows.Add(row);
             }
         }
 
