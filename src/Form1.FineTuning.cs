@@ -26,8 +26,8 @@ namespace RenbeRo
         /// <summary>Counts this page's delays and timeouts; called by timer1_Tick.</summary>
         void FineTuningTick()
         {
-            // The coefficients are asked for once per connection, after the fuel reply of the
-            // connect burst, so no other 0x85 reply can be taken for them.
+            // The coefficients are asked for (Cmd14 with index 0xFF) once per connection, after the
+            // fuel reply of the connect burst, so no other 0x85 reply can be taken for them.
             if (!FL_Connected)
             {
                 FL_MustSendKoef = false;
@@ -36,8 +36,9 @@ namespace RenbeRo
             else if (!FL_MustSendKoef && !FL_ReadEE_Koef && !FL_Read_Fuel)
             {
                 FL_ReadEE_Koef = true;
-                Cmd10[2] = 0;
-                TX_ISR(Cmd10);
+                Cmd14[2] = 0xFF;
+                Cmd14[3] = 0;
+                TX_ISR(Cmd14);
             }
 
             // A column of the table that got no reply is asked for again.
@@ -142,8 +143,8 @@ namespace RenbeRo
         private void checkedListBox3_ItemCheck(object sender, ItemCheckEventArgs e)
         {
             // One mode is checked at a time. A mode read from the ECU or set by the
-            // auto-tuning is only shown; one the user picks is sent (Cmd10 with mode + 1, 0 reads)
-            // and its coefficients are loaded into the bands, which sends them.
+            // auto-tuning is only shown; one the user picks is sent (Cmd14 with index 16 after the
+            // bands) and its coefficients are loaded into the bands, which sends them.
             if (e.NewValue != CheckState.Checked) return;
             for (int i = 0; i < checkedListBox3.Items.Count; i++)
             {
@@ -152,8 +153,9 @@ namespace RenbeRo
             if (FL_ReadEE_Koef || FL_DontSend_MAP || e.Index == DrivingMode) return;
             DrivingMode = e.Index;
             checkedListBox4.SetItemCheckState(e.Index, CheckState.Checked);
-            Cmd10[2] = (byte)(DrivingMode + 1);
-            TX_ISR(Cmd10);
+            Cmd14[2] = 16;
+            Cmd14[3] = (byte)DrivingMode;
+            TX_ISR(Cmd14);
             for (int i = 0; i < 16; i++)
             {
                 numericUpDownArr[i].Value = (decimal)HextoOne(akoefArr[DrivingMode, i]);

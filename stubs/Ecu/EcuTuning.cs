@@ -11,18 +11,20 @@ namespace EcuStandIn
         {
             switch (cmd)
             {
-                case 0x10:
-                    // Driving mode: 0 reads, 1..3 sets mode 0..2; answered with the mode and the
-                    // 16 coefficient codes.
-                    if (data[0] != 0) DrivingMode = (byte)(data[0] - 1);
+                case 0x14:
+                    // [band 0..15, code] or [16, driving mode] writes; [0xFF, 0] reads the mode
+                    // and the 16 codes.
+                    if (data[0] < 16) Koef[data[0]] = data[1];
+                    if (data[0] == 16) DrivingMode = data[1];
+                    if (data[0] != 0xFF)
+                    {
+                        Send(0x89);
+                        break;
+                    }
                     byte[] reply = new byte[17];
                     reply[0] = DrivingMode;
                     Koef.CopyTo(reply, 1);
                     Send(0x85, reply);
-                    break;
-                case 0x14:
-                    Koef[data[0]] = data[1];
-                    Send(0x89);
                     break;
                 case 0x18:
                     byte[] column = new byte[17];
