@@ -35,15 +35,16 @@ namespace EcuStandIn
                 case 0x02:
                     // Without arguments a protocol scan, which the ECU keeps as its variant;
                     // with them the self-test reads (1) or writes (2, address, variant) it.
-                    if (data.Length == 1) ObdVariant = CarOn() ? CarProtocol : (byte)0;
+                    if (data.Length == 1) ObdVariant = CarProtocol;
                     else if (data[1] == 2) ObdVariant = data[3];
                     Send(0xE0, 0x82, 1, ObdVariant);
                     break;
                 case 0x03:
-                    ObdConnected = ObdVariant != 0 && CarOn();
+                    ObdConnected = ObdVariant != 0;
                     Send(0xE0, 0x83, 1, (byte)(ObdConnected ? 1 : 0));
                     break;
                 case 0x04:
+                    if (!ObdConnected) { Send(0xE0, 0x7F, 2, 0x04, 4); break; }
                     obdShown.Clear();
                     for (int k = 3; k < data.Length; k++) obdShown.Add((data[k] >> 4) - 1);
                     if (obdThread == null)
@@ -74,11 +75,6 @@ namespace EcuStandIn
             }
         }
 
-        bool CarOn()
-        {
-            return true;
-        }
-
         // The car's values as the chosen ones come, twice a second while connected.
         void StreamObd()
         {
@@ -89,12 +85,6 @@ namespace EcuStandIn
                 lock (this)
                 {
                     if (obdShown.Count == 0 || !ObdConnected) continue;
-                    if (!CarOn())
-                    {
-                        ObdConnected = false;
-                        Send(0xE0, 0x7F, 2, 0x04, 4);
-                        continue;
-                    }
                     int rpm = 800, temp = 90;
                     foreach (int i in obdShown)
                     {
