@@ -85,7 +85,8 @@ namespace EcuStandIn
                 lock (this)
                 {
                     if (obdShown.Count == 0 || !ObdConnected) continue;
-                    int rpm = 800, temp = 90;
+                    // The link part's engine: its speed, and the coolant as the reducer it heats.
+                    int rpm = 820 + (int)(40 * System.Math.Sin(seconds * 0.4)), temp = (int)tReducer;
                     foreach (int i in obdShown)
                     {
                         switch (i)
