@@ -88,6 +88,7 @@ namespace RenbeRo.Tests
             using (Harness h = new Harness())
             {
                 ObdConnected(h);
+                h.Click("buttonD3_Click");
                 ListBox list = h.Get<ListBox>("listBoxOBDErrors");
                 h.Click("roundButtonOBD_READ_ERS_Click", "roundButtonOBD_READ_ERS");
                 Assert.True(h.PumpUntil(() => list.Items.Count == 3), list.Items.Count.ToString());
