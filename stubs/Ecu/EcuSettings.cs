@@ -1,9 +1,10 @@
 // Stand-in for the ECU, settings part: keeps what the program writes on the Setup, Switchover
 // and Additional pages and answers each read with it. Cmd17 and Cmd1C..Cmd31 are answered with
-// the command + 0x75 (0x8C, 0x91..0xA6) when they carry their read marker (0, or 0xFF where 0 is
-// a value); any other data is the value to keep. Cmd10 (temperature sensor) answers 0x86, Cmd0A
-// with 7, 7 the 7-byte fuel block (0x85). Cmd11, Cmd12 and Cmd13 write one byte of the settings
-// block, one byte of the fuel block and the switchover temperature; they get no answer.
+// the command + 0x75 (0x8C, 0x91..0xA6; 0x9C for Cmd27, the battery calibration) when they carry
+// their read marker (0, or 0xFF where 0 is a value); any other data is the value to keep. Cmd10
+// (temperature sensor) answers 0x86, Cmd0A with 7, 7 the 7-byte fuel block (0x85). Cmd11, Cmd12
+// and Cmd13 write one byte of the settings block, one byte of the fuel block and the switchover
+// temperature; they get no answer.
 using System;
 using System.Collections.Generic;
 
@@ -26,6 +27,7 @@ namespace EcuStandIn
             { 0x24, new byte[] { 0xFF, 0xFF } },
             { 0x25, new byte[] { 3 } },
             { 0x26, new byte[] { 74 } },
+            { 0x27, new byte[] { 127 } },
             { 0x28, new byte[] { 0 } },
             { 0x29, new byte[] { 25 } },
             { 0x2B, new byte[] { 0, 0, 0, 0 } },
