@@ -63,8 +63,7 @@ namespace RenbeRo.Tests
                 d[20] = 71;                  // between 63 (70 C) and 80 (60 C)
                 for (int i = 0; i < 8; i++) d[21 + i] = i < 4 ? (byte)100 : (byte)0xFF;
                 h.Send(0x84, d);
-                h.Pump(2);
-                Assert.Equal("1000", Text(h, "labelRPM"));
+                Assert.True(h.PumpUntil(() => Text(h, "labelRPM") == "1000"));
                 Assert.Equal("5.12", Text(h, "labelBenzinInjTime"));
                 Assert.Equal("2.56", Text(h, "labelLPGInjTime"));
                 Assert.Equal("2.50", Text(h, "labelLambdaV"));
@@ -91,7 +90,7 @@ namespace RenbeRo.Tests
                 byte[] d = new byte[29];
                 d[13] = 0x54;
                 h.Send(0x84, d);
-                h.Pump(2);
+                Assert.True(h.PumpUntil(() => h.Get<byte>("ST1Cyl_Old") == 0x54));
                 h.Drain();
                 h.Click("roundButtonGAS_Click", "roundButtonGAS");
                 Assert.Equal(new byte[] { 0x0B, 1, 2 }, h.Expect(0x0B));
@@ -118,20 +117,18 @@ namespace RenbeRo.Tests
         {
             using (Harness h = new Harness())
             {
-                byte[] bad = Harness.Frame(0x80, 7, 8);
+                byte[] bad = Harness.Frame(0x8B, 0x52, 0x71, 4);
                 bad[bad.Length - 1]++;
                 h.Write(bad);
-                h.Pump(2);
-                Assert.NotEqual("7", Text(h, "textBoxHV"));
                 h.Send(0x80, 0x55, 3);
-                h.Pump(2);
-                Assert.Equal("85", Text(h, "textBoxHV"));
+                Assert.True(h.PumpUntil(() => Text(h, "textBoxHV") == "85"));
+                Assert.Equal(0, h.Get<byte>("HWVers"));
                 byte[] f = Harness.Frame(0x80, 9, 4);
                 h.Write(f[0], f[1], f[2]);
                 h.Pump(2);
                 h.Write(f[3], f[4], f[5]);
-                h.Pump(2);
-                Assert.Equal(new[] { "9", "4" }, new[] { Text(h, "textBoxHV"), Text(h, "textBoxSV") });
+                Assert.True(h.PumpUntil(() => Text(h, "textBoxHV") == "9"));
+                Assert.Equal("4", Text(h, "textBoxSV"));
 
                 h.F.sp.Close();
                 Microsoft.Win32.Registry.CurrentUser.CreateSubKey(@"Software\RenbeRo").SetValue("Port", h.Dir + "/none");
