@@ -81,8 +81,8 @@ namespace RenbeRo.Tests
                 h.Pump(8);
                 System.Threading.Thread.Sleep(2100);
                 h.Click("roundButtonDefault_Click");
+                Assert.Equal(75, h.Get<TrackBar>("trackBarStartPulse").Value);
                 Assert.True(h.PumpUntil(() => !h.Get<bool>("FL_Set_Def")));
-                h.Get<TrackBar>("trackBarStartPulse").Value = 60;
                 Assert.True(h.PumpUntil(() => h.Get<TrackBar>("trackBarStartPulse").Value == 74, 15000));
             }
         }
