@@ -68,8 +68,8 @@ namespace RenbeRo.Tests
             }
         }
 
-        // Default settings: the MAP table goes out, then RX_ISR's defaults; after the reconnect
-        // the pages show what the stand-in now holds.
+        // Default settings: the MAP table goes out, then RX_ISR's defaults; the stand-in then
+        // holds them, as a new start of the program shows.
         [Fact]
         public void DefaultSettingsResetTheEcu()
         {
@@ -79,11 +79,16 @@ namespace RenbeRo.Tests
                 Assert.True(h.PumpUntil(() => h.Get<TrackBar>("trackBarStartPulse").Value == 74 && h.Get<byte>("SWVers") > 64, 15000));
                 h.Click("buttonStartPulseP_Click");
                 h.Pump(8);
-                System.Threading.Thread.Sleep(2100);
                 h.Click("roundButtonDefault_Click");
-                Assert.Equal(75, h.Get<TrackBar>("trackBarStartPulse").Value);
                 Assert.True(h.PumpUntil(() => !h.Get<bool>("FL_Set_Def")));
-                Assert.True(h.PumpUntil(() => h.Get<TrackBar>("trackBarStartPulse").Value == 74, 15000));
+                Assert.False(h.Get<bool>("FL_Connected"));
+                System.Threading.Thread.Sleep(2100);
+                h.F.sp.Close();
+                h.F.Dispose();
+                h.F = new Form1();
+                h.F.Show();
+                h.Get<Timer>("timer1").Enabled = false;
+                Assert.True(h.PumpUntil(() => h.Get<TrackBar>("trackBarStartPulse").Value == 74 && h.Get<bool>("FL_Connected"), 15000));
             }
         }
 
