@@ -45,5 +45,100 @@ namespace RenbeRo.Tests
                 Assert.Equal(1.50m, Math.Round(nud[5].Value, 2));
             }
         }
+
+        // The table is read column by column into the grid (a column that gets no answer is asked
+        // for again), an edited cell goes back in the 0x8E chain up to MaxSelColumn, Calculate
+        // MAP writes through the 0x8F chain, and Use MAP follows 0x90 without echoing it.
+        [Fact]
+        public void MapJob()
+        {
+            using (Harness h = new Harness())
+            {
+                h.Pump();
+                h.Drain();
+                h.Set("FL_Read_Fuel", true);
+                Reply(h, 0x85, 0, 0, 1, 1, 0, 0, 0);
+                Assert.Equal(new byte[] { 0x18, 1, 0 }, h.Expect(0x18));
+                h.Set("ReadTable_TimeOut", 2);
+                h.Pump(2);
+                Assert.Equal(new byte[] { 0x18, 1, 0 }, h.Expect(0x18));
+                for (byte col = 0; col < 12; col++)
+                {
+                    if (col > 0) Assert.Equal(new byte[] { 0x18, 1, col }, h.Expect(0x18));
+                    Reply(h, 0x8D, new byte[] { col }.Concat(Enumerable.Range(0, 16).Select(r => (byte)(r * 10 + col))).ToArray());
+                }
+                Assert.Null(h.Expect(0x18, 300));
+                Assert.Equal(0, h.Get<int>("ReadTable_TimeOut"));
+                DataGridView grid = h.Get<DataGridView>("dataGridView1");
+                Assert.Equal("1.00", grid[0, 0].Value);
+                Assert.Equal((1 + 161 * 1.5 / 191).ToString("0.00"), grid[11, 15].Value);
+
+                grid[3, 7].Value = "2.00";
+                h.Call("dataGridView1_CellEndEdit", grid, new DataGridViewCellEventArgs(3, 7));
+                Assert.Equal(127, h.Get<byte[,]>("MAPTable")[7, 3]);
+                h.Click("buttonRecordMAP_Click", "buttonRecordMAP");
+                for (byte col = 0; col < 12; col++)
+                {
+                    byte[] f = h.Expect(0x19);
+                    Assert.Equal(col, f[2]);
+                    Assert.Equal(col == 3 ? 127 : 70 + col, f[3 + 7]);
+                    Reply(h, 0x8E, col);
+                }
+                Assert.Null(h.Expect(0x19, 300));
+
+                h.Set("SWVers", (byte)113);
+                h.Click("buttonCalculateMAP_Click", "buttonCalculateMAP");
+                Assert.Equal("1.02", grid[0, 0].Value);
+                for (byte col = 0; col < 12; col++)
+                {
+                    byte[] f = h.Expect(0x1A);
+                    Assert.Equal(col, f[2]);
+                    Assert.Equal(h.Get<byte[,]>("MAPTable")[5, col], f[3 + 5]);
+                    Reply(h, 0x8F, col);
+                }
+                Assert.Null(h.Expect(0x1A, 300));
+
+                CheckBox useMap = h.Get<CheckBox>("checkBoxUseMAP");
+                Reply(h, 0x90, 2);
+                Assert.True(useMap.Checked);
+                Reply(h, 0x90, 1);
+                Assert.False(useMap.Checked);
+                Assert.Null(h.Expect(0x1B, 300));
+                useMap.Checked = true;
+                Assert.Equal(new byte[] { 0x1B, 1, 2 }, h.Expect(0x1B));
+                useMap.Checked = false;
+                Assert.Equal(new byte[] { 0x1B, 1, 1 }, h.Expect(0x1B));
+            }
+        }
+
+        // The anchor buttons at the limits keep every band within 1.0..2.5 and the filled bands
+        // between their anchors; factors and codes map both ways; the slider shifts by a code step.
+        [Fact]
+        public void CurveHelpersStayInRange()
+        {
+            using (Harness h = new Harness())
+            {
+                NumericUpDown[] nud = h.Get<NumericUpDown[]>("numericUpDownArr");
+                h.Get<VScrollBar>("vScrollBar1").Value = 255 - 19;
+                Assert.All(nud, n => Assert.Equal(1.149m, Math.Round(n.Value, 3)));
+
+                nud[0].Value = 2.5m;
+                nud[5].Value = 1.0m;
+                nud[10].Value = 1.0m;
+                nud[15].Value = 2.5m;
+                h.Click("buttonSloadP_Click");
+                h.Click("buttonM1loadM_Click");
+                h.Click("buttonLloadP_Click");
+                decimal[] v = nud.Select(n => n.Value).ToArray();
+                Assert.Equal(new[] { 2.5m, 1.0m, 1.0m, 2.5m }, new[] { v[0], v[5], v[10], v[15] });
+                for (int i = 1; i <= 5; i++) Assert.True(v[i] < v[i - 1] && v[10 + i] > v[9 + i], "band " + i);
+                Assert.All(v, x => Assert.InRange(x, 1.0m, 2.5m));
+
+                Form1 f = h.F;
+                for (int c = 0; c <= 191; c++) Assert.Equal(c, f.OnetoHex((decimal)f.HextoOne((byte)c)));
+                Assert.Equal(2.5f, f.HextoOne(191));
+                Assert.Equal(new byte[] { 0, 191 }, new[] { f.OnetoHex(0.9m), f.OnetoHex(2.6m) });
+            }
+        }
     }
 }
