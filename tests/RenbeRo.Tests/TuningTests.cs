@@ -1,6 +1,7 @@
 using System;
 using System.Drawing;
 using System.Linq;
+using System.Threading;
 using System.Windows.Forms;
 using Xunit;
 
@@ -138,6 +139,100 @@ namespace RenbeRo.Tests
                 for (int c = 0; c <= 191; c++) Assert.Equal(c, f.OnetoHex((decimal)f.HextoOne((byte)c)));
                 Assert.Equal(2.5f, f.HextoOne(191));
                 Assert.Equal(new byte[] { 0, 191 }, new[] { f.OnetoHex(0.9m), f.OnetoHex(2.6m) });
+            }
+        }
+
+        // Start, measure at idle, Next (rev), Next (gas): the search against the stand-in's
+        // engine ends with "OK", its coefficient, the curve and the MAP table.
+        [Fact]
+        public void AutoTuningJob()
+        {
+            using (Harness h = new Harness())
+            {
+                h.StartStandIn();
+                Assert.True(h.PumpUntil(() => h.Get<bool>("FL_MustSendKoef") && h.Get<int>("BrCyl") == 4, 15000));
+                h.Click("buttonSAutoTuning_Click", "buttonSAutoTuning");
+                Assert.Equal(L(95), h.Get<Button>("buttonSAutoTuning").Text);
+                // The stand-in's reducer needs about 16 s to pass 50 C: step 1's checks (tested
+                // below) are passed over, and 50 of the 60 idle samples are taken as done
+                // at the present petrol time.
+                h.Set("Alg_Step", 2);
+                h.Set("BrMinPetrolTime", 50);
+                h.Set("SumMinPetrolTime", 50 * h.Get<float>("PetrolTime"));
+                Assert.True(h.PumpUntil(() => h.Get<int>("Alg_Step") == 3));
+                Assert.InRange(h.Get<float>("MinPetrolTime"), 3.1f, 3.4f);
+                Assert.True(h.Get<Button>("buttonATNext").Visible);
+                h.Click("buttonATNext_Click", "buttonATNext");
+                h.Pump(4);
+                Assert.Equal(L(134), h.Get<TextBox>("textBoxKoef").Text);
+                h.Click("buttonATNext_Click", "buttonATNext");
+                // Ticks about as far apart as timer1's 100 ms, so each delay covers the stand-in's
+                // 1 s switch to gas as it does in the program.
+                Assert.True(h.PumpUntil(() => { Thread.Sleep(50); return h.Get<int>("Alg_Step") == 0; }, 30000));
+
+                Assert.Equal("OK", h.Get<TextBox>("textBoxKoef").Text);
+                Assert.Equal(L(30), h.Get<Button>("buttonSAutoTuning").Text);
+                byte ck = h.Get<byte>("Benzin_CK");
+                byte code = h.Get<byte[]>("akoefWork")[ck];
+                Assert.InRange(h.F.HextoOne(code), 1.33f, 1.37f);
+                NumericUpDown[] nud = h.Get<NumericUpDown[]>("numericUpDownArr");
+                Assert.Equal((decimal)h.F.HextoOne(code) * 0.97m, nud[ck + 2].Value, 2);
+                Assert.Equal(h.F.OnetoHex((decimal)(h.F.HextoOne(code) * 1.02f)), h.Get<byte[,]>("MAPTable")[ck, 0]);
+            }
+        }
+
+        // Each check Auto_Alg makes stops the wizard with its message, back on petrol.
+        [Fact]
+        public void AutoTuningFailures()
+        {
+            using (Harness h = new Harness())
+            {
+                byte[] d = new byte[29];
+                d[1] = 100;                                 // petrol 5.12 ms
+                d[2] = 2343 >> 8; d[3] = 2343 & 0xFF;       // 1000 rpm
+                d[5] = 102;                                 // reducer 50 C
+                h.Set("BrCyl", 0);
+                h.Set("FL_PowerSelect", true);
+                Action<int> fails = msg =>
+                {
+                    h.Drain();
+                    Reply(h, 0x84, d);
+                    Assert.Equal(L(msg), h.Get<TextBox>("textBoxKoef").Text);
+                    Assert.Equal(0, h.Get<int>("Alg_Step"));
+                    Assert.Equal(L(30), h.Get<Button>("buttonSAutoTuning").Text);
+                    Assert.Equal(new byte[] { 0x0B, 1, 0 }, h.Expect(0x0B));
+                };
+                h.Click("buttonSAutoTuning_Click");
+                fails(47);
+                h.Set("BrCyl", 4);
+                h.Set("FL_PowerSelect", false);
+                h.Click("buttonSAutoTuning_Click");
+                fails(48);
+                h.Set("FL_PowerSelect", true);
+                d[5] = 130;
+                h.Click("buttonSAutoTuning_Click");
+                fails(49);
+                d[5] = 102;
+                h.Click("buttonSAutoTuning_Click");
+                Reply(h, 0x84, d);
+                Assert.Equal(2, h.Get<int>("Alg_Step"));
+                h.Click("buttonSAutoTuning_Click");
+                Assert.Equal(0, h.Get<int>("Alg_Step"));
+
+                // On the search (step 5 and on): rpm dropped, no petrol signal, time out.
+                d[2] = 6000 >> 8; d[3] = 6000 & 0xFF;       // 390 rpm
+                h.Set("Alg_Step", 5);
+                h.Set("Alg_Timeout", 50);
+                fails(45);
+                d[2] = 2343 >> 8; d[3] = 2343 & 0xFF;
+                d[1] = 0;
+                h.Set("Alg_Step", 5);
+                h.Set("Alg_Timeout", 50);
+                fails(44);
+                d[1] = 100;
+                h.Set("Alg_Step", 5);
+                h.Set("Alg_Timeout", 0);
+                fails(46);
             }
         }
     }
