@@ -36,14 +36,24 @@ namespace RenbeRo.Tests
                 Bitmap graph = (Bitmap)h.Get<PictureBox>("pictureBoxGraph").Image;
                 Assert.Equal(Color.Blue.ToArgb(), graph.GetPixel(38 + 5 * 20, 255 - 64).ToArgb());
                 Assert.NotEqual(Color.Blue.ToArgb(), graph.GetPixel(38 + 5 * 20, 255).ToArgb());
+
+                // Sport mode: one item checked on both lists, its codes (x 1.03) loaded and sent.
+                CheckedListBox modes = h.Get<CheckedListBox>("checkedListBox3");
+                Assert.Equal(new[] { 1 }, modes.CheckedIndices.Cast<int>());
+                modes.SetItemChecked(2, true);
+                Assert.Equal(new[] { 2 }, modes.CheckedIndices.Cast<int>());
+                Assert.Equal(new[] { 2 }, h.Get<CheckedListBox>("checkedListBox4").CheckedIndices.Cast<int>());
+                Assert.Equal(66, h.Get<byte[]>("akoefWork")[5]);
                 h.Pump(5);
 
-                // Forget the value locally (not sent), then read the ECU's coefficients again.
+                // Forget the values locally (not sent), then read the ECU's coefficients again.
                 h.Set("FL_MustSendKoef", false);
+                h.Set("DrivingMode", 1);
                 nud[5].Value = 1.0m;
                 Assert.True(h.PumpUntil(() => h.Get<bool>("FL_MustSendKoef")));
-                Assert.Equal(64, h.Get<byte[]>("akoefWork")[5]);
-                Assert.Equal(1.50m, Math.Round(nud[5].Value, 2));
+                Assert.Equal(2, h.Get<int>("DrivingMode"));
+                Assert.Equal(new[] { 66, 26 }, new int[] { h.Get<byte[]>("akoefWork")[5], h.Get<byte[]>("akoefWork")[6] });
+                Assert.Equal(1.52m, Math.Round(nud[5].Value, 2));
             }
         }
 
@@ -73,6 +83,13 @@ namespace RenbeRo.Tests
                 DataGridView grid = h.Get<DataGridView>("dataGridView1");
                 Assert.Equal("1.00", grid[0, 0].Value);
                 Assert.Equal((1 + 161 * 1.5 / 191).ToString("0.00"), grid[11, 15].Value);
+
+                // The cell of the present rpm (1000: column 2) and petrol-time band (5.12 ms: 5).
+                byte[] d = new byte[29];
+                d[1] = 100;
+                d[2] = 2343 >> 8; d[3] = 2343 & 0xFF;
+                Reply(h, 0x84, d);
+                Assert.Equal(new[] { grid[2, 5] }, grid.SelectedCells.Cast<DataGridViewCell>());
 
                 grid[3, 7].Value = "2.00";
                 h.Call("dataGridView1_CellEndEdit", grid, new DataGridViewCellEventArgs(3, 7));
