@@ -167,7 +167,7 @@ namespace RenbeRo.Tests
             using (Harness h = new Harness())
             {
                 h.StartStandIn();
-                Assert.True(h.PumpUntil(() => h.Get<bool>("FL_MustSendKoef") && h.Get<int>("BrCyl") == 4, 15000));
+                Assert.True(h.PumpUntil(() => h.Get<bool>("FL_MustSendKoef") && h.Get<int>("BrCyl") == 4 && h.Get<float>("PetrolTime") > 0, 15000));
                 h.Click("buttonSAutoTuning_Click", "buttonSAutoTuning");
                 Assert.Equal(L(95), h.Get<Button>("buttonSAutoTuning").Text);
                 // The stand-in's reducer needs about 16 s to pass 50 C: step 1's checks (tested
