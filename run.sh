@@ -16,9 +16,9 @@ socat -d pty,link="$cable/pc",raw,echo=0 pty,link="$cable/ecu",raw,echo=0 &
 socat_pid=$!
 trap 'kill $(cat "$cable/ecu.pid" 2>/dev/null) $socat_pid 2>/dev/null || true' EXIT
 for _ in $(seq 100); do [ -e "$cable/pc" ] && [ -e "$cable/ecu" ] && break; sleep 0.05; done
+export LD_PRELOAD="$PWD/stubs/ptyshim/bin/ptyshim.so"
 mono "$ecu" "$cable/ecu" &
 echo $! > "$cable/ecu.pid"
 echo "ECU stand-in pid $(cat "$cable/ecu.pid") on $cable/ecu; program on $cable/pc"
 mono "$ecu" --point-program "$cable/pc"
-run=(env LD_PRELOAD="$PWD/stubs/ptyshim/bin/ptyshim.so" mono src/bin/Debug/net48/RenbeRo.exe)
-if [ -n "${DISPLAY:-}" ]; then "${run[@]}"; else xvfb-run -a "${run[@]}"; fi
+if [ -n "${DISPLAY:-}" ]; then mono src/bin/Debug/net48/RenbeRo.exe; else xvfb-run -a mono src/bin/Debug/net48/RenbeRo.exe; fi

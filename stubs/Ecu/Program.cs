@@ -1,8 +1,9 @@
-// Entry of the ECU stand-in (see Ecu.cs): opens its end of the virtual serial cable and serves it.
+// Entry of the ECU stand-in (see Ecu.cs): opens its end of the virtual serial cable and serves it
+// (run it with LD_PRELOAD=stubs/ptyshim/bin/ptyshim.so, as run.sh and the tests do).
 // With --point-program <cable end> it only points the program at the other end instead: it writes
 // HKCU\Software\RenbeRo "Port" = that path (the value Form1_Load opens) and exits; run.sh uses it.
 using System;
-using System.IO;
+using System.IO.Ports;
 using Microsoft.Win32;
 
 namespace EcuStandIn
@@ -24,9 +25,12 @@ namespace EcuStandIn
                 Console.Error.WriteLine("usage: EcuStandIn.exe <cable end> | --point-program <cable end>");
                 return 2;
             }
-            using (FileStream port = new FileStream(args[0], FileMode.Open, FileAccess.ReadWrite))
+            // A SerialPort (opened on the pty with the ptyshim preloaded) and not a FileStream: the
+            // engine's threads write while Run reads, which a FileStream's shared buffer garbles.
+            using (SerialPort port = new SerialPort(args[0]))
             {
-                new Ecu(port).Run();
+                port.Open();
+                new Ecu(port.BaseStream).Run();
             }
             return 0;
         }

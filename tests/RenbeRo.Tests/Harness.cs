@@ -25,7 +25,7 @@ namespace RenbeRo.Tests
         public string EndB { get { return Path.Combine(Dir, "ecu"); } }
         public Form1 F;
         Process socat, standIn;
-        FileStream b;
+        FileStream b, bIn;
         readonly BlockingCollection<byte> rx = new BlockingCollection<byte>();
 
         /// <summary>Makes the cable, sets Language and Port, creates Form1 and runs its Load.</summary>
@@ -85,17 +85,21 @@ namespace RenbeRo.Tests
         FileStream B()
         {
             if (b != null) return b;
-            b = new FileStream(EndB, FileMode.Open, FileAccess.ReadWrite);
-            FileStream s = b;
+            // One stream to write, another to read: a FileStream's buffer is not shared safely
+            // between a reading and a writing thread.
+            b = new FileStream(EndB, FileMode.Open, FileAccess.Write, FileShare.ReadWrite);
+            FileStream s = bIn = new FileStream(EndB, FileMode.Open, FileAccess.Read, FileShare.ReadWrite);
             new Thread(() => { try { int c; while ((c = s.ReadByte()) >= 0) rx.Add((byte)c); } catch (Exception) { } }) { IsBackground = true }.Start();
             return b;
         }
 
-        /// <summary>Writes raw bytes to end B.</summary>
+        /// <summary>Writes raw bytes to end B and waits (up to 5 s) until they can be read on end A.</summary>
         public void Write(params byte[] bytes)
         {
+            int before = F.sp.IsOpen ? F.sp.BytesToRead : 0;
             B().Write(bytes, 0, bytes.Length);
             B().Flush();
+            for (int i = 0; i < 500 && F.sp.IsOpen && F.sp.BytesToRead < before + bytes.Length; i++) Thread.Sleep(10);
         }
 
         /// <summary>The bytes of a frame: 0x55, cmd, length, data, checksum, each 0x55 after the first doubled.</summary>
@@ -181,6 +185,7 @@ namespace RenbeRo.Tests
             if (!socat.HasExited) socat.Kill();
             socat.WaitForExit();
             b?.Dispose();
+            bIn?.Dispose();
             Directory.Delete(Dir, true);
         }
     }
