@@ -150,9 +150,10 @@ namespace RenbeRo
             {
                 if (i != e.Index) checkedListBox3.SetItemCheckState(i, CheckState.Unchecked);
             }
-            if (FL_ReadEE_Koef || FL_DontSend_MAP || e.Index == DrivingMode) return;
+            if (FL_ReadEE_Koef || e.Index == DrivingMode) return;
             DrivingMode = e.Index;
             checkedListBox4.SetItemCheckState(e.Index, CheckState.Checked);
+            if (FL_DontSend_MAP) return;
             Cmd14[2] = 16;
             Cmd14[3] = (byte)DrivingMode;
             TX_ISR(Cmd14);
@@ -160,6 +161,12 @@ namespace RenbeRo
             {
                 numericUpDownArr[i].Value = (decimal)HextoOne(akoefArr[DrivingMode, i]);
             }
+        }
+
+        private void checkedListBox3_SelectedIndexChanged(object sender, EventArgs e)
+        {
+            // Auto_Alg picks the mode by selecting it, under FL_DontSend_MAP.
+            if (FL_DontSend_MAP) checkedListBox3.SetItemCheckState(checkedListBox3.SelectedIndex, CheckState.Checked);
         }
 
         private void dataGridView1_CellEndEdit(object sender, DataGridViewCellEventArgs e)

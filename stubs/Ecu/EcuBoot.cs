@@ -50,6 +50,7 @@ namespace EcuStandIn
                     // Restarted, the ECU waits for the program to set the link up again.
                     linked = false;
                     streaming = false;
+                    blockSent = System.DateTime.MinValue;
                     break;
                 default:
                     handled = false;

@@ -68,8 +68,8 @@ namespace RenbeRo.Tests
             }
         }
 
-        // Default settings: the MAP table goes out, then RX_ISR's defaults; the stand-in then
-        // holds them, as a new start of the program shows.
+        // Default settings: the MAP table goes out, then RX_ISR's defaults; the link is set up
+        // again and shows the defaults the stand-in now holds.
         [Fact]
         public void DefaultSettingsResetTheEcu()
         {
@@ -78,16 +78,12 @@ namespace RenbeRo.Tests
                 h.StartStandIn();
                 Assert.True(h.PumpUntil(() => h.Get<TrackBar>("trackBarStartPulse").Value == 74 && h.Get<byte>("SWVers") > 64, 15000));
                 h.Click("buttonStartPulseP_Click");
-                h.Pump(8);
+                Assert.True(h.PumpUntil(() => h.Get<int>("Timer_StartPulse") == 0));
+                // The stand-in answers Cmd06 only 2 s after its last settings block.
+                System.Threading.Thread.Sleep(2100);
                 h.Click("roundButtonDefault_Click");
                 Assert.True(h.PumpUntil(() => !h.Get<bool>("FL_Set_Def")));
-                Assert.False(h.Get<bool>("FL_Connected"));
-                System.Threading.Thread.Sleep(2100);
-                h.F.sp.Close();
-                h.F.Dispose();
-                h.F = new Form1();
-                h.F.Show();
-                h.Get<Timer>("timer1").Enabled = false;
+                Assert.True(h.PumpUntil(() => !h.Get<bool>("FL_Connected_Old")));
                 Assert.True(h.PumpUntil(() => h.Get<TrackBar>("trackBarStartPulse").Value == 74 && h.Get<bool>("FL_Connected"), 15000));
             }
         }

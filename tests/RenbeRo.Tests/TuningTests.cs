@@ -168,6 +168,7 @@ namespace RenbeRo.Tests
             {
                 h.StartStandIn();
                 Assert.True(h.PumpUntil(() => h.Get<bool>("FL_MustSendKoef") && h.Get<int>("BrCyl") == 4 && h.Get<float>("PetrolTime") > 0, 15000));
+                h.Get<CheckedListBox>("checkedListBox3").SetItemChecked(2, true);
                 h.Click("buttonSAutoTuning_Click", "buttonSAutoTuning");
                 Assert.Equal(L(95), h.Get<Button>("buttonSAutoTuning").Text);
                 // The stand-in's reducer needs about 16 s to pass 50 C: step 1's checks (tested
@@ -189,6 +190,8 @@ namespace RenbeRo.Tests
 
                 Assert.Equal("OK", h.Get<TextBox>("textBoxKoef").Text);
                 Assert.Equal(L(30), h.Get<Button>("buttonSAutoTuning").Text);
+                Assert.Equal(1, h.Get<int>("DrivingMode"));
+                Assert.Equal(new[] { 1 }, h.Get<CheckedListBox>("checkedListBox3").CheckedIndices.Cast<int>());
                 byte ck = h.Get<byte>("Benzin_CK");
                 byte code = h.Get<byte[]>("akoefWork")[ck];
                 Assert.InRange(h.F.HextoOne(code), 1.33f, 1.37f);
