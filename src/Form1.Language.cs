@@ -77,6 +77,9 @@ namespace RenbeRo
             if (c > 254) c = 254;
             Cmd27[2] = (byte)c;
             TX_ISR(Cmd27);
+            // Read back (0x9C), so the battery shows the calibrated value at once.
+            Cmd27[2] = 0;
+            TX_ISR(Cmd27);
         }
 
         private void roundButtonNozzlesCalc_Click(object sender, EventArgs e)

@@ -88,6 +88,20 @@ namespace RenbeRo.Tests
             }
         }
 
+        // Calibrate takes the battery reading now measured as 12.8 V and shows it at once.
+        [Fact]
+        public void CalibrateSetsTheBatteryReading()
+        {
+            using (Harness h = new Harness())
+            {
+                h.StartStandIn();
+                Label battery = h.Get<Label>("labelBatteryVoltage");
+                Assert.True(h.PumpUntil(() => battery.Text == "13.8V", 15000), battery.Text);
+                h.Click("buttonCalibrate_Click");
+                Assert.True(h.PumpUntil(() => battery.Text == "12.8V"), battery.Text);
+            }
+        }
+
         // The calculator opens with the Setup page's engine: 4 cylinders, 120 HP, a 1.20 bar
         // reducer give 30 HP a cylinder, base 2.0 mm + 0.201 = 2.2 mm; RPM/2 without full group
         // takes 0.2 mm off.
