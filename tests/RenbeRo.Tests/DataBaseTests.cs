@@ -69,12 +69,7 @@ namespace RenbeRo.Tests
                 Assert.Equal(new[] { Form1.Languages[Form1.SelLang, 82] }, Dialogs.Run(() => { h.Click("buttonLoadECU_Click"); h.PumpUntil(() => !h.Get<bool>("FL_Load")); }));
                 Assert.Equal(0, h.Get<int>("TimeOutLoad"));
                 h.Pump(8);
-                System.Threading.Thread.Sleep(2100);
-                h.F.sp.Close();
-                h.F.Dispose();
-                h.F = new Form1();
-                h.F.Show();
-                h.Get<System.Windows.Forms.Timer>("timer1").Enabled = false;
+                h.Restart();
                 Assert.True(h.PumpUntil(() => h.Get<TrackBar>("trackBarStartPulse").Value == 60, 15000));
                 h.Call("buttonMAP_Click", h.F, EventArgs.Empty);
                 Assert.True(h.PumpUntil(() => h.Get<byte[,]>("MAPTable")[5, 7] == 99, 15000));

@@ -47,6 +47,21 @@ namespace RenbeRo.Tests
             Get<System.Windows.Forms.Timer>("timer1").Enabled = false;
         }
 
+        /// <summary>
+        /// Closes the program and starts it again on the same cable, 2 s on so the stand-in
+        /// answers the new link with its settings block.
+        /// </summary>
+        public void Restart()
+        {
+            Thread.Sleep(2100);
+            F.sp.Close();
+            F.Dispose();
+            F = new Form1();
+            F.Show();
+            Application.DoEvents();
+            Get<System.Windows.Forms.Timer>("timer1").Enabled = false;
+        }
+
         public T Get<T>(string name) { return (T)Field(name).GetValue(F); }
         public void Set(string name, object value) { Field(name).SetValue(F, value); }
         FieldInfo Field(string name) { return typeof(Form1).GetField(name, All) ?? throw new MissingFieldException("Form1", name); }

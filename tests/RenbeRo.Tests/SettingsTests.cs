@@ -214,12 +214,7 @@ namespace RenbeRo.Tests
                 h.Click("buttonStartPulseP_Click");
                 C<ComboBox>(h, "comboBoxCyl").SelectedIndex = 3;
                 h.Pump(8);
-                System.Threading.Thread.Sleep(2100);
-                h.F.sp.Close();
-                h.F.Dispose();
-                h.F = new Form1();
-                h.F.Show();
-                h.Get<System.Windows.Forms.Timer>("timer1").Enabled = false;
+                h.Restart();
                 Assert.True(h.PumpUntil(() => C<ComboBox>(h, "comboBoxCyl").SelectedIndex == 3 && C<TrackBar>(h, "trackBarStartPulse").Value == 75 && C<Label>(h, "labelDcold").Text == "41 sec", 15000));
             }
         }
