@@ -62,8 +62,9 @@ namespace RenbeRo
 
         private void roundButtonDefault_Click(object sender, EventArgs e)
         {
-            // RX_ISR's 0x8F branch sends the defaults after the last column and reconnects.
-            FL_Set_Def = true;
+            // RX_ISR's 0x8F branch sends the defaults after the last column and reconnects;
+            // armed only when MakeMAPTable sends the chain (SWVers above 64).
+            FL_Set_Def = SWVers > 64;
             MakeMAPTable();
         }
 

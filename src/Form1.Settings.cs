@@ -7,9 +7,10 @@ namespace RenbeRo
     public partial class Form1 : System.Windows.Forms.Form
     {
         // ECU settings of the Setup, Switchover and Additional pages.
-        byte Dcold;
-        byte Dwarm;
-        byte SwitchoverPress;
+        // Until the ECU's settings block comes, the sliders' first value (their Minimum).
+        byte Dcold = 1;
+        byte Dwarm = 1;
+        byte SwitchoverPress = 1;
         UInt16 RPMGtoP;
         UInt16 RPMPtoG;
         UInt16 RPMGtoPIdle;

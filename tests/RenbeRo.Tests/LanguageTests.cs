@@ -88,6 +88,26 @@ namespace RenbeRo.Tests
             }
         }
 
+        // Default pressed before the ECU answers sends nothing and arms no reset: a later MAP
+        // chain (Calculate MAP) leaves the ECU's settings and the link as they are.
+        [Fact]
+        public void DefaultBeforeTheEcuAnswersArmsNoReset()
+        {
+            using (Harness h = new Harness())
+            {
+                h.Click("roundButtonDefault_Click");
+                h.StartStandIn();
+                Assert.True(h.PumpUntil(() => h.Get<TrackBar>("trackBarStartPulse").Value == 74 && h.Get<byte>("SWVers") > 64, 15000));
+                h.Click("buttonStartPulseP_Click");
+                Assert.True(h.PumpUntil(() => h.Get<int>("Timer_StartPulse") == 0));
+                h.Click("buttonCalculateMAP_Click");
+                h.Pump(40);
+                Assert.True(h.Get<bool>("FL_Connected_Old"));
+                h.Restart();
+                Assert.True(h.PumpUntil(() => h.Get<TrackBar>("trackBarStartPulse").Value == 75, 15000));
+            }
+        }
+
         // Calibrate takes the battery reading now measured as 12.8 V and shows it at once.
         [Fact]
         public void CalibrateSetsTheBatteryReading()

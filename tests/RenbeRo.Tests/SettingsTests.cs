@@ -76,6 +76,11 @@ namespace RenbeRo.Tests
         {
             using (Harness h = new Harness())
             {
+                // Before any settings block the buttons stay within the sliders' range.
+                h.Click("buttonDcoldP_Click");
+                h.Click("buttonPressType_Click");
+                h.Click("buttonPressType_Click");
+                Assert.Equal("2 sec", C<Label>(h, "labelDcold").Text);
                 h.Pump();
                 byte[] block = new byte[16];
                 block[3] = 150;
