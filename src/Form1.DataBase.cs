@@ -138,6 +138,10 @@ namespace RenbeRo
                 if (c is ComboBox) ((ComboBox)c).SelectedIndex = int.Parse(l[5 + i]);
                 if (c is CheckBox) ((CheckBox)c).Checked = l[5 + i] == "1";
                 if (c is NumericUpDown) ((NumericUpDown)c).Value = decimal.Parse(l[5 + i], CultureInfo.InvariantCulture);
+                // These bars send on a user's drag only (Scroll), so their handlers are called here.
+                if (c == trackBarDcold) trackBarDcold_Scroll(null, null);
+                if (c == trackBarDwarm) trackBarDwarm_Scroll(null, null);
+                if (c == trackBarPressSwitch) trackBarPressSwitch_Scroll(null, null);
             }
             for (int i = 0; i < 16; i++) numericUpDownArr[i].Value = (decimal)HextoOne(byte.Parse(l[n + i]));
             for (int i = 0; i < 16; i++)

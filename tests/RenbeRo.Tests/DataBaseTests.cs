@@ -47,8 +47,8 @@ namespace RenbeRo.Tests
             }
         }
 
-        // A saved setup loaded into the ECU reaches the stand-in: after a new start the pages
-        // show it; the load ends with RX_ISR's message.
+        // A saved setup loaded into the ECU reaches the stand-in, Dcold and Dwarm included: after
+        // a new start the pages show it; the load ends with RX_ISR's message.
         [Fact]
         public void LoadIntoEcuSendsTheSavedSetup()
         {
@@ -62,15 +62,20 @@ namespace RenbeRo.Tests
                 Dialogs.Run(() => h.Click("buttonSaveAD_Click"));
                 h.Get<TrackBar>("trackBarStartPulse").Value = 74;
                 h.Get<byte[,]>("MAPTable")[5, 7] = 0;
+                h.Click("buttonDcoldP_Click");
+                h.Click("buttonDwarmP_Click");
                 h.Pump(8);
                 System.Threading.Thread.Sleep(2100);
 
                 File(h, "openFileDialogAD", "a.txt");
                 Assert.Equal(new[] { Form1.Languages[Form1.SelLang, 82] }, Dialogs.Run(() => { h.Click("buttonLoadECU_Click"); h.PumpUntil(() => !h.Get<bool>("FL_Load")); }));
                 Assert.Equal(0, h.Get<int>("TimeOutLoad"));
+                Assert.Equal("40 sec", h.Get<Label>("labelDcold").Text);
+                Assert.Equal("60 sec", h.Get<Label>("labelDwarm").Text);
                 h.Pump(8);
                 h.Restart();
                 Assert.True(h.PumpUntil(() => h.Get<TrackBar>("trackBarStartPulse").Value == 60, 15000));
+                Assert.Equal(new[] { 40, 60 }, new[] { h.Get<TrackBar>("trackBarDcold").Value, h.Get<TrackBar>("trackBarDwarm").Value });
                 h.Call("buttonMAP_Click", h.F, EventArgs.Empty);
                 Assert.True(h.PumpUntil(() => h.Get<byte[,]>("MAPTable")[5, 7] == 99, 15000));
             }
