@@ -142,9 +142,11 @@ namespace RenbeRo
 
         private void checkedListBox3_ItemCheck(object sender, ItemCheckEventArgs e)
         {
-            // One mode is checked at a time. A mode read from the ECU or set by the
-            // auto-tuning is only shown; one the user picks is sent (Cmd14 with index 16 after the
-            // bands) and its coefficients are loaded into the bands, which sends them.
+            // One mode is checked at a time. A mode read from the ECU is only shown; one set by
+            // the auto-tuning or picked by the user is sent (Cmd14 with index 16 after the bands).
+            // For the user's pick its coefficients are also loaded into the bands, which sends
+            // them, and the MAP table is built from them and sent; the auto-tuning does that
+            // itself (FL_DontSend_MAP).
             if (e.NewValue != CheckState.Checked) return;
             for (int i = 0; i < checkedListBox3.Items.Count; i++)
             {
@@ -153,14 +155,15 @@ namespace RenbeRo
             if (FL_ReadEE_Koef || e.Index == DrivingMode) return;
             DrivingMode = e.Index;
             checkedListBox4.SetItemCheckState(e.Index, CheckState.Checked);
-            if (FL_DontSend_MAP) return;
             Cmd14[2] = 16;
             Cmd14[3] = (byte)DrivingMode;
             TX_ISR(Cmd14);
+            if (FL_DontSend_MAP) return;
             for (int i = 0; i < 16; i++)
             {
                 numericUpDownArr[i].Value = (decimal)HextoOne(akoefArr[DrivingMode, i]);
             }
+            MakeMAPTable();
         }
 
         private void checkedListBox3_SelectedIndexChanged(object sender, EventArgs e)

@@ -27,7 +27,8 @@ namespace RenbeRo.Tests
             using (Harness h = new Harness())
             {
                 h.StartStandIn();
-                Assert.True(h.PumpUntil(() => h.Get<bool>("FL_MustSendKoef"), 15000));
+                // Connected, coefficients read, MAP table read.
+                Assert.True(h.PumpUntil(() => h.Get<bool>("FL_MustSendKoef") && h.Get<int>("ReadTable_TimeOut") == 0, 15000));
                 NumericUpDown[] nud = h.Get<NumericUpDown[]>("numericUpDownArr");
                 // The stand-in holds code 25 (1.196) in every band.
                 Assert.All(nud, n => Assert.Equal(1.20m, Math.Round(n.Value, 2)));
@@ -44,6 +45,10 @@ namespace RenbeRo.Tests
                 Assert.Equal(new[] { 2 }, modes.CheckedIndices.Cast<int>());
                 Assert.Equal(new[] { 2 }, h.Get<CheckedListBox>("checkedListBox4").CheckedIndices.Cast<int>());
                 Assert.Equal(66, h.Get<byte[]>("akoefWork")[5]);
+                // The MAP table is built from Sport's codes (checked in the stand-in below).
+                byte[,] built = (byte[,])h.Get<byte[,]>("MAPTable").Clone();
+                Assert.Equal(h.F.OnetoHex((decimal)(h.F.HextoOne(66) * 1.02f)), built[5, 0]);
+                Assert.True(h.PumpUntil(() => h.Get<byte[]>("Cmd1A")[2] == 11));
                 h.Pump(5);
 
                 // Forget the values locally (not sent), then read the ECU's coefficients again.
@@ -54,6 +59,9 @@ namespace RenbeRo.Tests
                 Assert.Equal(2, h.Get<int>("DrivingMode"));
                 Assert.Equal(new[] { 66, 26 }, new int[] { h.Get<byte[]>("akoefWork")[5], h.Get<byte[]>("akoefWork")[6] });
                 Assert.Equal(1.52m, Math.Round(nud[5].Value, 2));
+
+                h.Restart();
+                Assert.True(h.PumpUntil(() => h.Get<byte[,]>("MAPTable").Cast<byte>().SequenceEqual(built.Cast<byte>()), 15000));
             }
         }
 
@@ -160,7 +168,8 @@ namespace RenbeRo.Tests
         }
 
         // Start, measure at idle, Next (rev), Next (gas): the search against the stand-in's
-        // engine ends with "OK", its coefficient, the curve and the MAP table.
+        // engine, started in Sport, ends with "OK", its coefficient, the curve, the MAP table and
+        // Normal, which the stand-in then holds.
         [Fact]
         public void AutoTuningJob()
         {
@@ -198,6 +207,12 @@ namespace RenbeRo.Tests
                 NumericUpDown[] nud = h.Get<NumericUpDown[]>("numericUpDownArr");
                 Assert.Equal((decimal)h.F.HextoOne(code) * 0.97m, nud[ck + 2].Value, 2);
                 Assert.Equal(h.F.OnetoHex((decimal)(h.F.HextoOne(code) * 1.02f)), h.Get<byte[,]>("MAPTable")[ck, 0]);
+                // The wizard's pick of Normal reached the stand-in, with the tuned codes.
+                h.Pump(20);
+                h.Restart();
+                Assert.True(h.PumpUntil(() => h.Get<bool>("FL_MustSendKoef"), 15000));
+                Assert.Equal(1, h.Get<int>("DrivingMode"));
+                Assert.Equal(code, h.Get<byte[]>("akoefWork")[ck]);
             }
         }
 
