@@ -10,7 +10,8 @@ namespace RenbeRo.Tests
         static string Text(Harness h, string name) { return h.Get<Control>(name).Text; }
 
         // Link job: the stand-in answers the connect chain (settings block, versions), the lamp
-        // turns green; pulled, the link is lost at Cnt_Comm 40; restarted, it reconnects.
+        // turns green; pulled, the link is lost at Cnt_Comm 40; restarted, it reconnects; the same
+        // after a wrong port and the right one again.
         // Manual control through the ECU's replies: GAS then Petrol move the fuel lamps.
         [Fact]
         public void ConnectsSwitchesFuelAndReconnects()
@@ -37,6 +38,16 @@ namespace RenbeRo.Tests
                 Assert.Equal(Color.Salmon, h.Get<TextBox>("textBoxComm").BackColor);
                 h.StartStandIn();
                 Assert.True(h.PumpUntil(() => h.Get<bool>("FL_Connected"), 10000));
+
+                // Port / Language: a wrong port shows the link lost, the right one connected again.
+                TextBox port = h.Get<TextBox>("textBoxComm");
+                port.Text = h.Dir + "/none";
+                Dialogs.Run(() => h.Click("roundButtonCOMLang_Click", "roundButtonCOMLang"), "English");
+                h.Pump();
+                Assert.False(h.Get<bool>("FL_Connected_Old"));
+                port.Text = h.EndA;
+                Dialogs.Run(() => h.Click("roundButtonCOMLang_Click", "roundButtonCOMLang"), "English");
+                Assert.True(h.PumpUntil(() => h.Get<bool>("FL_Connected_Old") && port.BackColor == Color.LightGreen, 10000));
             }
         }
 
