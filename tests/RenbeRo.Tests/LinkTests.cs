@@ -11,7 +11,7 @@ namespace RenbeRo.Tests
 
         // Link job: the stand-in answers the connect chain (settings block, versions), the lamp
         // turns green; pulled, the link is lost at Cnt_Comm 40; restarted, it reconnects; the same
-        // after a wrong port and the right one again.
+        // after a wrong port and the right one again. Closing the window stops timer1.
         // Manual control through the ECU's replies: GAS then Petrol move the fuel lamps.
         [Fact]
         public void ConnectsSwitchesFuelAndReconnects()
@@ -48,6 +48,12 @@ namespace RenbeRo.Tests
                 port.Text = h.EndA;
                 Dialogs.Run(() => h.Click("roundButtonCOMLang_Click", "roundButtonCOMLang"), "English");
                 Assert.True(h.PumpUntil(() => h.Get<bool>("FL_Connected_Old") && port.BackColor == Color.LightGreen, 10000));
+
+                // Closing the window stops timer1 before its controls go.
+                Timer timer1 = h.Get<Timer>("timer1");
+                timer1.Enabled = true;
+                h.F.Close();
+                Assert.False(timer1.Enabled);
             }
         }
 
