@@ -26,7 +26,7 @@ namespace RenbeRo
             byte[] od1 = new byte[5] {60, 80, 120, 180, 220};//мощность
             // Preset powers in HP, indexed by Form1.CBP_SI; each must lie within the trackbar's
             // 50–300 range.
-            if (Form1.CBP_SI > 0) this.trackBarPowerCalc.Value = od1[Form1.CBP_SI];
+            if (Form1.CBP_SI >= 0) this.trackBarPowerCalc.Value = od1[Form1.CBP_SI];
                 else this.trackBarPowerCalc.Value = 100;
             if (Form1.FL_RPM2) this.checkBoxRPM2Calc.CheckState = CheckState.Checked;//признак RPM/2
                 else this.checkBoxRPM2Calc.CheckState = CheckState.Unchecked;

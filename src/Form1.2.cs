@@ -142,6 +142,8 @@ namespace RenbeRo
                             CRCR = (byte)~CRCR;
                             CRCR++;
                             if (CRCR == RxBuf) DataRdy = true; else DataRdy = false;
+                            // The frame ends here; bytes up to the next sync are ignored.
+                            rrr = 0;
                             if (DataRdy)
                             {
                                 
@@ -321,6 +323,7 @@ namespace RenbeRo
                                         {
                                             LXn = 0;
                                             LXo = 0;
+                                            pictureBoxLambda.Image.Dispose();
                                             pictureBoxLambda.Image = Properties.Resources.Lambda;    
                                             
                                         };
@@ -335,6 +338,7 @@ namespace RenbeRo
                                         // larger value draws higher. The line joins the previous
                                         // point to the new one.
                                         g.DrawLine(pen4, LXo, pictureBoxLambda.Height - LYo, LXn, pictureBoxLambda.Height - LYn);
+                                        g.Dispose();
                                             
                                         LXo = LXn;
                                         LYo = LYn;
@@ -801,7 +805,7 @@ namespace RenbeRo
                                         // Fields past index 16 are read only when the declared
                                         // length reaches the tested value, so shorter frames leave
                                         // these displays unchanged.
-                                        if (MSGLenght2 >= 17) 
+                                        if (MSGLenght2 >= 18) 
                                         {
 
                                             // Level-sensor voltage at 0.0196 V per count. Example:
@@ -2981,7 +2985,7 @@ namespace RenbeRo
                                                         
                                                         
                                                         roundButtonOBD_CLEAR_ERS.Visible = true;
-                                                        listBoxOBDErrors.SelectedIndex = 0;
+                                                        if (listBoxOBDErrors.Items.Count > 0) listBoxOBDErrors.SelectedIndex = 0;
 
                                                         
                                                     };

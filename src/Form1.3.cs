@@ -331,6 +331,7 @@ namespace RenbeRo
             }
             // The blank background is reloaded on every change so old lines do not build up on the
             // image.
+            this.pictureBoxGraph.Image.Dispose();
             this.pictureBoxGraph.Image = RenbeRo.Properties.Resources.Graph1;
             Graphics graphics5 = Graphics.FromImage(this.pictureBoxGraph.Image);
             graphics5.DrawLines(pen3, aptkoef);
@@ -362,6 +363,9 @@ namespace RenbeRo
             {
                 if ((Mask_OBD_config & (1 << i)) == 0)
                 {
+                    buttonArrOBD[i].BackColor = Color.Red;
+                    buttonArrOBD[i].Text = Languages[SelLang, 172];
+                    labelArrOBDVal[i].Text = "N/A";
                     // Only bits 0 and 1 have extra header labels, so they hide or show along with
                     // their readout.
                     OBD_AV_SET_Mask &= (ushort)~(1 << i);
@@ -755,14 +759,14 @@ namespace RenbeRo
                 i += 1;
             }
             // Bands below Benzin_CK are each set to 0.99 times the band above, so the low end
-            // tapers gently; e.g. 1.50 gives 1.485 below it.
+            // tapers gently; e.g. 1.50 gives 1.485 below it, and none goes under the 1.0 floor.
             if (Benzin_CK > 0)
             {
                 i = Benzin_CK;
                 do
                 {
                     i -= 1;
-                    this.numericUpDownArr[i].Value = this.numericUpDownArr[i + 1].Value * (decimal)0.99;
+                    this.numericUpDownArr[i].Value = Math.Max(this.numericUpDownArr[i].Minimum, this.numericUpDownArr[i + 1].Value * (decimal)0.99);
                 }
                 while (i != 0);
             }

@@ -45,7 +45,7 @@ namespace RenbeRo
         public static bool FL_RPM2;
         public static bool FL_FG;
         public static int CBC_SI = -1;
-        public static int CBP_SI;
+        public static int CBP_SI = -1;
         public static int CBR_SI = -1;
         bool FL_DonotSend_Fuel;
         bool FL_DonotSend_NUDPPH;

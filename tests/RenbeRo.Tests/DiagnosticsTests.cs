@@ -104,14 +104,15 @@ namespace RenbeRo.Tests
             }
         }
 
-        // Digits from bits 5..4 and the three nibbles; the all-zero and all-ones pairs are left out.
+        // Digits from bits 5..4 and the three nibbles; the all-zero and all-ones pairs are left out,
+        // also when one comes first.
         [Fact]
         public void FaultCodesDecodedWithoutEmptyPairs()
         {
             using (Harness h = new Harness())
             {
                 ListBox list = h.Get<ListBox>("listBoxOBDErrors");
-                h.Send(0xE0, 0x87, 9, 4, 0xC1, 0x23, 0x00, 0x00, 0xFF, 0xFF, 0x32, 0x45);
+                h.Send(0xE0, 0x87, 9, 4, 0x00, 0x00, 0xC1, 0x23, 0xFF, 0xFF, 0x32, 0x45);
                 Assert.True(h.PumpUntil(() => list.Items.Count > 0));
                 Assert.Equal(new[] { "P0123", "P3245" }, list.Items.Cast<string>());
             }

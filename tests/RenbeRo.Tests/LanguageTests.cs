@@ -124,7 +124,7 @@ namespace RenbeRo.Tests
 
         // The calculator opens with the Setup page's engine: 4 cylinders, 120 HP, a 1.20 bar
         // reducer give 30 HP a cylinder, base 2.0 mm + 0.201 = 2.2 mm; RPM/2 without full group
-        // takes 0.2 mm off.
+        // takes 0.2 mm off. The first power preset opens it at 60 HP.
         [Fact]
         public void NozzleCalculator()
         {
@@ -143,6 +143,12 @@ namespace RenbeRo.Tests
                     Assert.Equal(Form1.Languages[Form1.SelLang, 140] + (rpm2 ? "2" : "2.2") + " mm", c.Controls.Find("textBoxCalc", true)[0].Text);
                     c.Dispose();
                 }
+                // The first preset, under 70 HP, opens the calculator at its 60 HP.
+                h.Get<ComboBox>("comboBoxPower").SelectedIndex = 0;
+                h.Click("roundButtonNozzlesCalc_Click", "roundButtonNozzlesCalc");
+                Calculator first = Application.OpenForms.OfType<Calculator>().Single();
+                Assert.Equal("60 HP", first.Controls.Find("labelPowerCalc", true)[0].Text);
+                first.Dispose();
             }
         }
     }

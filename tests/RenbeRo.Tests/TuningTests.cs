@@ -164,6 +164,11 @@ namespace RenbeRo.Tests
                 for (int c = 0; c <= 191; c++) Assert.Equal(c, f.OnetoHex((decimal)f.HextoOne((byte)c)));
                 Assert.Equal(2.5f, f.HextoOne(191));
                 Assert.Equal(new byte[] { 0, 191 }, new[] { f.OnetoHex(0.9m), f.OnetoHex(2.6m) });
+
+                // Bands below Benzin_CK taper from one at the 1.0 floor and stay at the floor.
+                h.Set("Benzin_CK", (byte)3);
+                f.GetLine(new float[16], 1f);
+                Assert.All(nud, n => Assert.Equal(1.0m, n.Value));
             }
         }
 
