@@ -6,7 +6,7 @@ namespace RenbeRo
 {
     public partial class Form1 : System.Windows.Forms.Form
     {
-        // Auto tuning (Auto_Alg in Form1.4.Designer.cs).
+        // Auto tuning (Auto_Alg in Form1.Tuning.cs).
         int Alg_Step;
         int Alg_Delay;
         int Alg_Timeout;

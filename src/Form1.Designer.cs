@@ -1,1116 +1,978 @@
+using System.Resources;
+
 namespace RenbeRo
 {
-    public partial class Form1 : System.Windows.Forms.Form
+
+    using Properties;
+
+
+    partial class Form1
     {
-        private void InitializeComponentPart3()
+
+        private void InitializeComponentPart6()
         {
-            this.trackBarKoef.Maximum = 191;
-            this.trackBarKoef.Name = "trackBarKoef";
-            this.trackBarKoef.Size = new System.Drawing.Size(284, 42);
-            this.trackBarKoef.TabIndex = 2;
-            this.trackBarKoef.TickStyle = System.Windows.Forms.TickStyle.None;
-            this.trackBarKoef.Visible = false;
-            this.trackBarKoef.ValueChanged += new System.EventHandler(this.trackBarKoef_ValueChanged);
-            // 
-            // buttonSave2
-            // 
-            this.buttonSave2.Location = new System.Drawing.Point(323, 56);
-            this.buttonSave2.Name = "buttonSave2";
-            this.buttonSave2.Size = new System.Drawing.Size(143, 45);
-            this.buttonSave2.TabIndex = 1;
-            this.buttonSave2.Text = "Save";
-            this.buttonSave2.UseVisualStyleBackColor = true;
-            this.buttonSave2.Click += new System.EventHandler(this.buttonSave2_Click);
-            // 
-            // labelMaxPT
-            // 
-            this.labelMaxPT.AutoSize = true;
-            this.labelMaxPT.BackColor = System.Drawing.SystemColors.Control;
-            this.labelMaxPT.Font = new System.Drawing.Font("Microsoft Sans Serif", 15.75F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(204)));
-            this.labelMaxPT.ForeColor = System.Drawing.SystemColors.ControlText;
-            this.labelMaxPT.Location = new System.Drawing.Point(83, 66);
-            this.labelMaxPT.Name = "labelMaxPT";
-            this.labelMaxPT.Size = new System.Drawing.Size(176, 25);
-            this.labelMaxPT.TabIndex = 97;
-            this.labelMaxPT.Text = "Max.Petrol time";
-            this.labelMaxPT.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
-            this.labelMaxPT.Visible = false;
-            // 
-            // buttonSAutoTuning
-            // 
-            this.buttonSAutoTuning.Location = new System.Drawing.Point(4, 56);
-            this.buttonSAutoTuning.Name = "buttonSAutoTuning";
-            this.buttonSAutoTuning.Size = new System.Drawing.Size(300, 45);
-            this.buttonSAutoTuning.TabIndex = 0;
-            this.buttonSAutoTuning.Text = "Start AutoTuning";
-            this.buttonSAutoTuning.UseVisualStyleBackColor = true;
-            this.buttonSAutoTuning.Click += new System.EventHandler(this.buttonSAutoTuning_Click);
-            // 
-            // groupBox13
-            // 
-            this.groupBox13.Controls.Add(this.buttonDwarmM);
-            this.groupBox13.Controls.Add(this.buttonDwarmP);
-            this.groupBox13.Controls.Add(this.labelDwarm);
-            this.groupBox13.Controls.Add(this.trackBarDwarm);
-            this.groupBox13.Font = new System.Drawing.Font("Microsoft Sans Serif", 14.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(204)));
-            this.groupBox13.ForeColor = System.Drawing.SystemColors.Highlight;
-            this.groupBox13.Location = new System.Drawing.Point(382, 287);
-            this.groupBox13.Name = "groupBox13";
-            this.groupBox13.Size = new System.Drawing.Size(380, 125);
-            this.groupBox13.TabIndex = 81;
-            this.groupBox13.TabStop = false;
-            this.groupBox13.Text = "Switchover delay warm engine";
-            // 
-            // buttonDwarmM
-            // 
-            this.buttonDwarmM.BackgroundImage = global::RenbeRo.Properties.Resources.ButtonM;
-            this.buttonDwarmM.Font = new System.Drawing.Font("Microsoft Sans Serif", 36F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(204)));
-            this.buttonDwarmM.Location = new System.Drawing.Point(11, 66);
-            this.buttonDwarmM.Name = "buttonDwarmM";
-            this.buttonDwarmM.Size = new System.Drawing.Size(56, 56);
-            this.buttonDwarmM.TabIndex = 0;
-            this.buttonDwarmM.TabStop = false;
-            this.buttonDwarmM.TextAlign = System.Drawing.ContentAlignment.TopCenter;
-            this.buttonDwarmM.UseVisualStyleBackColor = true;
-            this.buttonDwarmM.Click += new System.EventHandler(this.buttonDwarmM_Click);
-            // 
-            // buttonDwarmP
-            // 
-            this.buttonDwarmP.BackgroundImage = global::RenbeRo.Properties.Resources.ButtonP;
-            this.buttonDwarmP.Font = new System.Drawing.Font("Microsoft Sans Serif", 36F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(204)));
-            this.buttonDwarmP.Location = new System.Drawing.Point(310, 66);
-            this.buttonDwarmP.Name = "buttonDwarmP";
-            this.buttonDwarmP.Size = new System.Drawing.Size(56, 56);
-            this.buttonDwarmP.TabIndex = 0;
-            this.buttonDwarmP.TabStop = false;
-            this.buttonDwarmP.TextAlign = System.Drawing.ContentAlignment.TopCenter;
-            this.buttonDwarmP.UseVisualStyleBackColor = true;
-            this.buttonDwarmP.Click += new System.EventHandler(this.buttonDwarmP_Click);
-            // 
-            // labelDwarm
-            // 
-            this.labelDwarm.BackColor = System.Drawing.Color.DarkGray;
-            this.labelDwarm.Font = new System.Drawing.Font("Microsoft Sans Serif", 27.75F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(204)));
-            this.labelDwarm.ForeColor = System.Drawing.Color.FromArgb(((int)(((byte)(255)))), ((int)(((byte)(192)))), ((int)(((byte)(255)))));
-            this.labelDwarm.Location = new System.Drawing.Point(83, 66);
-            this.labelDwarm.Name = "labelDwarm";
-            this.labelDwarm.Size = new System.Drawing.Size(212, 56);
-            this.labelDwarm.TabIndex = 76;
-            this.labelDwarm.Text = "-";
-            this.labelDwarm.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
-            // 
-            // trackBarDwarm
-            // 
-            this.trackBarDwarm.Location = new System.Drawing.Point(14, 24);
-            this.trackBarDwarm.Maximum = 100;
-            this.trackBarDwarm.Minimum = 1;
-            this.trackBarDwarm.Name = "trackBarDwarm";
-            this.trackBarDwarm.Size = new System.Drawing.Size(333, 42);
-            this.trackBarDwarm.TabIndex = 2;
-            this.trackBarDwarm.TickStyle = System.Windows.Forms.TickStyle.None;
-            this.trackBarDwarm.Value = 1;
-            this.trackBarDwarm.Scroll += new System.EventHandler(this.trackBarDwarm_Scroll);
-            // 
-            // groupBox12
-            // 
-            this.groupBox12.Controls.Add(this.buttonDcoldM);
-            this.groupBox12.Controls.Add(this.buttonDcoldP);
-            this.groupBox12.Controls.Add(this.labelDcold);
-            this.groupBox12.Controls.Add(this.trackBarDcold);
-            this.groupBox12.Font = new System.Drawing.Font("Microsoft Sans Serif", 14.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(204)));
-            this.groupBox12.ForeColor = System.Drawing.SystemColors.Highlight;
-            this.groupBox12.Location = new System.Drawing.Point(382, 155);
-            this.groupBox12.Name = "groupBox12";
-            this.groupBox12.Size = new System.Drawing.Size(380, 125);
-            this.groupBox12.TabIndex = 80;
-            this.groupBox12.TabStop = false;
-            this.groupBox12.Text = "Switchover delay cold engine";
-            // 
-            // buttonDcoldM
-            // 
-            this.buttonDcoldM.BackgroundImage = global::RenbeRo.Properties.Resources.ButtonM;
-            this.buttonDcoldM.Font = new System.Drawing.Font("Microsoft Sans Serif", 36F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(204)));
-            this.buttonDcoldM.Location = new System.Drawing.Point(11, 66);
-            this.buttonDcoldM.Name = "buttonDcoldM";
-            this.buttonDcoldM.Size = new System.Drawing.Size(56, 56);
-            this.buttonDcoldM.TabIndex = 0;
-            this.buttonDcoldM.TabStop = false;
-            this.buttonDcoldM.TextAlign = System.Drawing.ContentAlignment.TopCenter;
-            this.buttonDcoldM.UseVisualStyleBackColor = true;
-            this.buttonDcoldM.Click += new System.EventHandler(this.buttonDcoldM_Click);
-            // 
-            // buttonDcoldP
-            // 
-            this.buttonDcoldP.BackgroundImage = global::RenbeRo.Properties.Resources.ButtonP;
-            this.buttonDcoldP.Font = new System.Drawing.Font("Microsoft Sans Serif", 36F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(204)));
-            this.buttonDcoldP.Location = new System.Drawing.Point(310, 66);
-            this.buttonDcoldP.Name = "buttonDcoldP";
-            this.buttonDcoldP.Size = new System.Drawing.Size(56, 56);
-            this.buttonDcoldP.TabIndex = 0;
-            this.buttonDcoldP.TabStop = false;
-            this.buttonDcoldP.TextAlign = System.Drawing.ContentAlignment.TopCenter;
-            this.buttonDcoldP.UseVisualStyleBackColor = true;
-            this.buttonDcoldP.Click += new System.EventHandler(this.buttonDcoldP_Click);
-            // 
-            // labelDcold
-            // 
-            this.labelDcold.BackColor = System.Drawing.Color.DarkGray;
-            this.labelDcold.Font = new System.Drawing.Font("Microsoft Sans Serif", 27.75F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(204)));
-            this.labelDcold.ForeColor = System.Drawing.SystemColors.MenuHighlight;
-            this.labelDcold.Location = new System.Drawing.Point(83, 66);
-            this.labelDcold.Name = "labelDcold";
-            this.labelDcold.Size = new System.Drawing.Size(212, 56);
-            this.labelDcold.TabIndex = 76;
-            this.labelDcold.Text = "-";
-            this.labelDcold.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
-            // 
-            // trackBarDcold
-            // 
-            this.trackBarDcold.Location = new System.Drawing.Point(14, 24);
-            this.trackBarDcold.Maximum = 100;
-            this.trackBarDcold.Minimum = 1;
-            this.trackBarDcold.Name = "trackBarDcold";
-            this.trackBarDcold.Size = new System.Drawing.Size(333, 42);
-            this.trackBarDcold.TabIndex = 1;
-            this.trackBarDcold.TickStyle = System.Windows.Forms.TickStyle.None;
-            this.trackBarDcold.Value = 1;
-            this.trackBarDcold.Scroll += new System.EventHandler(this.trackBarDcold_Scroll);
-            // 
-            // groupBox8
-            // 
-            this.groupBox8.Controls.Add(this.buttonPressPrM);
-            this.groupBox8.Controls.Add(this.buttonPressPrP);
-            this.groupBox8.Controls.Add(this.labelPressPr);
-            this.groupBox8.Controls.Add(this.trackBarPressSwitch);
-            this.groupBox8.Font = new System.Drawing.Font("Microsoft Sans Serif", 14.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(204)));
-            this.groupBox8.ForeColor = System.Drawing.SystemColors.Highlight;
-            this.groupBox8.Location = new System.Drawing.Point(0, 287);
-            this.groupBox8.Name = "groupBox8";
-            this.groupBox8.Size = new System.Drawing.Size(380, 125);
-            this.groupBox8.TabIndex = 79;
-            this.groupBox8.TabStop = false;
-            this.groupBox8.Text = "Switchover pressure LPG \\ Petrol";
-            // 
-            // buttonPressPrM
-            // 
-            this.buttonPressPrM.BackgroundImage = global::RenbeRo.Properties.Resources.ButtonM;
-            this.buttonPressPrM.Font = new System.Drawing.Font("Microsoft Sans Serif", 36F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(204)));
-            this.buttonPressPrM.Location = new System.Drawing.Point(11, 66);
-            this.buttonPressPrM.Name = "buttonPressPrM";
-            this.buttonPressPrM.Size = new System.Drawing.Size(56, 56);
-            this.buttonPressPrM.TabIndex = 0;
-            this.buttonPressPrM.TabStop = false;
-            this.buttonPressPrM.TextAlign = System.Drawing.ContentAlignment.TopCenter;
-            this.buttonPressPrM.UseVisualStyleBackColor = true;
-            this.buttonPressPrM.Click += new System.EventHandler(this.buttonPressPrM_Click);
-            // 
-            // buttonPressPrP
-            // 
-            this.buttonPressPrP.BackgroundImage = global::RenbeRo.Properties.Resources.ButtonP;
-            this.buttonPressPrP.Font = new System.Drawing.Font("Microsoft Sans Serif", 36F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(204)));
-            this.buttonPressPrP.Location = new System.Drawing.Point(310, 64);
-            this.buttonPressPrP.Name = "buttonPressPrP";
-            this.buttonPressPrP.Size = new System.Drawing.Size(56, 56);
-            this.buttonPressPrP.TabIndex = 0;
-            this.buttonPressPrP.TabStop = false;
-            this.buttonPressPrP.TextAlign = System.Drawing.ContentAlignment.TopCenter;
-            this.buttonPressPrP.UseVisualStyleBackColor = true;
-            this.buttonPressPrP.Click += new System.EventHandler(this.buttonPressPrP_Click);
-            // 
-            // labelPressPr
-            // 
-            this.labelPressPr.BackColor = System.Drawing.Color.DarkGray;
-            this.labelPressPr.Font = new System.Drawing.Font("Microsoft Sans Serif", 27.75F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(204)));
-            this.labelPressPr.ForeColor = System.Drawing.Color.Blue;
-            this.labelPressPr.Location = new System.Drawing.Point(83, 66);
-            this.labelPressPr.Name = "labelPressPr";
-            this.labelPressPr.Size = new System.Drawing.Size(212, 56);
-            this.labelPressPr.TabIndex = 76;
-            this.labelPressPr.Text = "-";
-            this.labelPressPr.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
-            // 
-            // trackBarPressSwitch
-            // 
-            this.trackBarPressSwitch.Location = new System.Drawing.Point(14, 24);
-            this.trackBarPressSwitch.Maximum = 127;
-            this.trackBarPressSwitch.Minimum = 1;
-            this.trackBarPressSwitch.Name = "trackBarPressSwitch";
-            this.trackBarPressSwitch.Size = new System.Drawing.Size(333, 42);
-            this.trackBarPressSwitch.TabIndex = 3;
-            this.trackBarPressSwitch.TickStyle = System.Windows.Forms.TickStyle.None;
-            this.trackBarPressSwitch.Value = 1;
-            this.trackBarPressSwitch.ValueChanged += new System.EventHandler(this.trackBarPressSwitch_ValueChanged);
-            this.trackBarPressSwitch.Scroll += new System.EventHandler(this.trackBarPressSwitch_Scroll);
-            // 
-            // groupBox6
-            // 
-            this.groupBox6.Controls.Add(this.buttonPressType);
-            this.groupBox6.Controls.Add(this.labelPressureSensor);
-            this.groupBox6.Controls.Add(this.comboBoxPressureSensor);
-            this.groupBox6.Controls.Add(this.roundButtonNozzlesCalc);
-            this.groupBox6.Controls.Add(this.labelSensorLevel);
-            this.groupBox6.Controls.Add(this.comboBoxSensorLevel);
-            this.groupBox6.Controls.Add(this.labelLambdaType);
-            this.groupBox6.Controls.Add(this.comboBoxTempS);
-            this.groupBox6.Controls.Add(this.labelTempSens);
-            this.groupBox6.Controls.Add(this.comboBoxLambdaType);
-            this.groupBox6.Controls.Add(this.comboBoxFuelType);
-            this.groupBox6.Controls.Add(this.labelRail);
-            this.groupBox6.Controls.Add(this.labelReducer);
-            this.groupBox6.Controls.Add(this.labelFuelType);
-            this.groupBox6.Controls.Add(this.comboBoxRail);
-            this.groupBox6.Controls.Add(this.comboBoxReducer);
-            this.groupBox6.Controls.Add(this.comboBoxPower);
-            this.groupBox6.Controls.Add(this.labelPower);
-            this.groupBox6.Controls.Add(this.labelBrCyl);
-            this.groupBox6.Controls.Add(this.comboBoxCyl);
-            this.groupBox6.Location = new System.Drawing.Point(0, -11);
-            this.groupBox6.Name = "groupBox6";
-            this.groupBox6.Size = new System.Drawing.Size(411, 424);
-            this.groupBox6.TabIndex = 5;
-            this.groupBox6.TabStop = false;
-            // 
-            // buttonPressType
-            // 
-            this.buttonPressType.BackColor = System.Drawing.Color.Lime;
-            this.buttonPressType.Dome = true;
-            this.buttonPressType.Font = new System.Drawing.Font("Microsoft Sans Serif", 12F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(204)));
-            this.buttonPressType.ForeColor = System.Drawing.Color.Black;
-            this.buttonPressType.Location = new System.Drawing.Point(251, 360);
-            this.buttonPressType.Name = "buttonPressType";
-            this.buttonPressType.RecessDepth = 3;
-            this.buttonPressType.Size = new System.Drawing.Size(155, 60);
-            this.buttonPressType.TabIndex = 101;
-            this.buttonPressType.Text = "Absolute Pressure";
-            this.buttonPressType.UseVisualStyleBackColor = false;
-            this.buttonPressType.Click += new System.EventHandler(this.buttonPressType_Click);
-            // 
-            // labelPressureSensor
-            // 
-            this.labelPressureSensor.BorderStyle = System.Windows.Forms.BorderStyle.Fixed3D;
-            this.labelPressureSensor.Font = new System.Drawing.Font("Microsoft Sans Serif", 14.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(204)));
-            this.labelPressureSensor.ForeColor = System.Drawing.SystemColors.Highlight;
-            this.labelPressureSensor.Location = new System.Drawing.Point(3, 286);
-            this.labelPressureSensor.Name = "labelPressureSensor";
-            this.labelPressureSensor.Size = new System.Drawing.Size(189, 33);
-            this.labelPressureSensor.TabIndex = 100;
-            this.labelPressureSensor.Text = "Pressure sensor";
-            // 
-            // comboBoxPressureSensor
-            // 
-            this.comboBoxPressureSensor.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.comboBoxPressureSensor.Font = new System.Drawing.Font("Microsoft Sans Serif", 15.75F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(204)));
-            this.comboBoxPressureSensor.ForeColor = System.Drawing.SystemColors.WindowText;
-            this.comboBoxPressureSensor.FormattingEnabled = true;
-            this.comboBoxPressureSensor.Items.AddRange(new object[] {
-            "VPS 04-Press.",
-            "AA-612"});
-            this.comboBoxPressureSensor.Location = new System.Drawing.Point(194, 286);
-            this.comboBoxPressureSensor.Name = "comboBoxPressureSensor";
-            this.comboBoxPressureSensor.Size = new System.Drawing.Size(215, 33);
-            this.comboBoxPressureSensor.TabIndex = 1;
-            this.comboBoxPressureSensor.SelectedIndexChanged += new System.EventHandler(this.comboBoxPressureSensor_SelectedIndexChanged);
-            // 
-            // roundButtonNozzlesCalc
-            // 
-            this.roundButtonNozzlesCalc.BackColor = System.Drawing.Color.Blue;
-            this.roundButtonNozzlesCalc.Dome = true;
-            this.roundButtonNozzlesCalc.Font = new System.Drawing.Font("Microsoft Sans Serif", 12F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(204)));
-            this.roundButtonNozzlesCalc.ForeColor = System.Drawing.Color.White;
-            this.roundButtonNozzlesCalc.Location = new System.Drawing.Point(1, 360);
-            this.roundButtonNozzlesCalc.Name = "roundButtonNozzlesCalc";
-            this.roundButtonNozzlesCalc.RecessDepth = 3;
-            this.roundButtonNozzlesCalc.Size = new System.Drawing.Size(249, 60);
-            this.roundButtonNozzlesCalc.TabIndex = 99;
-            this.roundButtonNozzlesCalc.Text = "Nozzles Calculator";
-            this.roundButtonNozzlesCalc.UseVisualStyleBackColor = false;
-            this.roundButtonNozzlesCalc.Click += new System.EventHandler(this.roundButtonNozzlesCalc_Click);
-            // 
-            // labelSensorLevel
-            // 
-            this.labelSensorLevel.BorderStyle = System.Windows.Forms.BorderStyle.Fixed3D;
-            this.labelSensorLevel.Font = new System.Drawing.Font("Microsoft Sans Serif", 14.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(204)));
-            this.labelSensorLevel.ForeColor = System.Drawing.SystemColors.Highlight;
-            this.labelSensorLevel.Location = new System.Drawing.Point(3, 324);
-            this.labelSensorLevel.Name = "labelSensorLevel";
-            this.labelSensorLevel.Size = new System.Drawing.Size(189, 33);
-            this.labelSensorLevel.TabIndex = 94;
-            this.labelSensorLevel.Text = "Sensor Level";
-            // 
-            // comboBoxSensorLevel
-            // 
-            this.comboBoxSensorLevel.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.comboBoxSensorLevel.Font = new System.Drawing.Font("Microsoft Sans Serif", 14.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(204)));
-            this.comboBoxSensorLevel.ForeColor = System.Drawing.Color.Red;
-            this.comboBoxSensorLevel.FormattingEnabled = true;
-            this.comboBoxSensorLevel.Location = new System.Drawing.Point(194, 324);
-            this.comboBoxSensorLevel.Name = "comboBoxSensorLevel";
-            this.comboBoxSensorLevel.Size = new System.Drawing.Size(215, 32);
-            this.comboBoxSensorLevel.TabIndex = 0;
-            this.comboBoxSensorLevel.SelectedIndexChanged += new System.EventHandler(this.comboBoxSensorLevel_SelectedIndexChanged);
-            // 
-            // labelLambdaType
-            // 
-            this.labelLambdaType.BorderStyle = System.Windows.Forms.BorderStyle.Fixed3D;
-            this.labelLambdaType.Font = new System.Drawing.Font("Microsoft Sans Serif", 14.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(204)));
-            this.labelLambdaType.ForeColor = System.Drawing.SystemColors.Highlight;
-            this.labelLambdaType.Location = new System.Drawing.Point(3, 134);
-            this.labelLambdaType.Name = "labelLambdaType";
-            this.labelLambdaType.Size = new System.Drawing.Size(189, 33);
-            this.labelLambdaType.TabIndex = 93;
-            this.labelLambdaType.Text = "Lambda type";
-            // 
-            // comboBoxTempS
-            // 
-            this.comboBoxTempS.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.comboBoxTempS.FormattingEnabled = true;
-            this.comboBoxTempS.Location = new System.Drawing.Point(194, 248);
-            this.comboBoxTempS.Name = "comboBoxTempS";
-            this.comboBoxTempS.Size = new System.Drawing.Size(215, 33);
-            this.comboBoxTempS.TabIndex = 7;
-            this.comboBoxTempS.SelectedIndexChanged += new System.EventHandler(this.comboBoxTempS_SelectedIndexChanged);
-            // 
-            // labelTempSens
-            // 
-            this.labelTempSens.BorderStyle = System.Windows.Forms.BorderStyle.Fixed3D;
-            this.labelTempSens.Font = new System.Drawing.Font("Microsoft Sans Serif", 14.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(204)));
-            this.labelTempSens.ForeColor = System.Drawing.SystemColors.Highlight;
-            this.labelTempSens.Location = new System.Drawing.Point(3, 248);
-            this.labelTempSens.Name = "labelTempSens";
-            this.labelTempSens.Size = new System.Drawing.Size(189, 33);
-            this.labelTempSens.TabIndex = 6;
-            this.labelTempSens.Text = "Temp. sensor";
-            // 
-            // comboBoxLambdaType
-            // 
-            this.comboBoxLambdaType.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.comboBoxLambdaType.FormattingEnabled = true;
-            this.comboBoxLambdaType.Items.AddRange(new object[] {
-            "0..0,8",
-            "0..5 Direct",
-            "0..5 Inverted",
-            "0,8..1,6",
-            "Disable"});
-            this.comboBoxLambdaType.Location = new System.Drawing.Point(194, 134);
-            this.comboBoxLambdaType.Name = "comboBoxLambdaType";
-            this.comboBoxLambdaType.Size = new System.Drawing.Size(215, 33);
-            this.comboBoxLambdaType.TabIndex = 92;
-            this.comboBoxLambdaType.SelectedIndexChanged += new System.EventHandler(this.comboBoxLambdaType_SelectedIndexChanged);
-            // 
-            // comboBoxFuelType
-            // 
-            this.comboBoxFuelType.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.comboBoxFuelType.Font = new System.Drawing.Font("Microsoft Sans Serif", 14.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(204)));
-            this.comboBoxFuelType.FormattingEnabled = true;
-            this.comboBoxFuelType.Items.AddRange(new object[] {
-            "lpg",
-            "cng"});
-            this.comboBoxFuelType.Location = new System.Drawing.Point(194, 96);
-            this.comboBoxFuelType.Name = "comboBoxFuelType";
-            this.comboBoxFuelType.Size = new System.Drawing.Size(215, 32);
-            this.comboBoxFuelType.TabIndex = 10;
-            this.comboBoxFuelType.SelectedIndexChanged += new System.EventHandler(this.comboBoxFuelType_SelectedIndexChanged);
-            // 
-            // labelFuelType
-            // 
-            this.labelFuelType.BorderStyle = System.Windows.Forms.BorderStyle.Fixed3D;
-            this.labelFuelType.Font = new System.Drawing.Font("Microsoft Sans Serif", 14.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(204)));
-            this.labelFuelType.ForeColor = System.Drawing.SystemColors.Highlight;
-            this.labelFuelType.Location = new System.Drawing.Point(3, 96);
-            this.labelFuelType.Name = "labelFuelType";
-            this.labelFuelType.Size = new System.Drawing.Size(189, 33);
-            this.labelFuelType.TabIndex = 9;
-            this.labelFuelType.Text = "Fuel type";
-            // 
-            // comboBoxPower
-            // 
-            this.comboBoxPower.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.comboBoxPower.Font = new System.Drawing.Font("Microsoft Sans Serif", 14.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(204)));
-            this.comboBoxPower.FormattingEnabled = true;
-            this.comboBoxPower.Items.AddRange(new object[] {
-            "       < 70 hp",
-            " 70  - 100 hp",
-            "100 - 150 hp",
-            "150 - 200 hp",
-            "      > 200"});
-            this.comboBoxPower.Location = new System.Drawing.Point(194, 58);
-            this.comboBoxPower.Name = "comboBoxPower";
-            this.comboBoxPower.Size = new System.Drawing.Size(215, 32);
-            this.comboBoxPower.TabIndex = 5;
-            this.comboBoxPower.SelectedIndexChanged += new System.EventHandler(this.comboBoxPower_SelectedIndexChanged);
-            // 
-            // labelPower
-            // 
-            this.labelPower.BorderStyle = System.Windows.Forms.BorderStyle.Fixed3D;
-            this.labelPower.Font = new System.Drawing.Font("Microsoft Sans Serif", 14.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(204)));
-            this.labelPower.ForeColor = System.Drawing.SystemColors.Highlight;
-            this.labelPower.Location = new System.Drawing.Point(3, 58);
-            this.labelPower.Name = "labelPower";
-            this.labelPower.Size = new System.Drawing.Size(189, 33);
-            this.labelPower.TabIndex = 4;
-            this.labelPower.Text = "Engine power";
-            // 
-            // labelBrCyl
-            // 
-            this.labelBrCyl.BorderStyle = System.Windows.Forms.BorderStyle.Fixed3D;
-            this.labelBrCyl.Font = new System.Drawing.Font("Microsoft Sans Serif", 14.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(204)));
-            this.labelBrCyl.ForeColor = System.Drawing.SystemColors.Highlight;
-            this.labelBrCyl.Location = new System.Drawing.Point(3, 20);
-            this.labelBrCyl.Name = "labelBrCyl";
-            this.labelBrCyl.Size = new System.Drawing.Size(189, 33);
-            this.labelBrCyl.TabIndex = 2;
-            this.labelBrCyl.Text = "Cylinders";
-            // 
-            // comboBoxCyl
-            // 
-            this.comboBoxCyl.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.comboBoxCyl.DropDownWidth = 144;
-            this.comboBoxCyl.FormattingEnabled = true;
-            this.comboBoxCyl.Items.AddRange(new object[] {
-            "3",
-            "4",
-            "5",
-            "6",
-            "8"});
-            this.comboBoxCyl.Location = new System.Drawing.Point(194, 20);
-            this.comboBoxCyl.Name = "comboBoxCyl";
-            this.comboBoxCyl.Size = new System.Drawing.Size(215, 33);
-            this.comboBoxCyl.TabIndex = 3;
-            this.comboBoxCyl.SelectedIndexChanged += new System.EventHandler(this.comboBoxCyl_SelectedIndexChanged);
-            // 
-            // groupBox4
-            // 
-            this.groupBox4.Controls.Add(this.buttonTempPrM);
-            this.groupBox4.Controls.Add(this.buttonTempPrP);
-            this.groupBox4.Controls.Add(this.labelTempPr);
-            this.groupBox4.Controls.Add(this.trackBarTempSwitch);
-            this.groupBox4.Font = new System.Drawing.Font("Microsoft Sans Serif", 14.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(204)));
-            this.groupBox4.ForeColor = System.Drawing.SystemColors.Highlight;
-            this.groupBox4.Location = new System.Drawing.Point(0, 155);
-            this.groupBox4.Name = "groupBox4";
-            this.groupBox4.Size = new System.Drawing.Size(380, 125);
-            this.groupBox4.TabIndex = 1;
-            this.groupBox4.TabStop = false;
-            this.groupBox4.Text = "Switchover temp.";
-            // 
-            // buttonTempPrM
-            // 
-            this.buttonTempPrM.BackgroundImage = global::RenbeRo.Properties.Resources.ButtonM;
-            this.buttonTempPrM.Font = new System.Drawing.Font("Microsoft Sans Serif", 36F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(204)));
-            this.buttonTempPrM.Location = new System.Drawing.Point(11, 66);
-            this.buttonTempPrM.Name = "buttonTempPrM";
-            this.buttonTempPrM.Size = new System.Drawing.Size(56, 56);
-            this.buttonTempPrM.TabIndex = 0;
-            this.buttonTempPrM.TabStop = false;
-            this.buttonTempPrM.TextAlign = System.Drawing.ContentAlignment.TopCenter;
-            this.buttonTempPrM.UseVisualStyleBackColor = true;
-            this.buttonTempPrM.Click += new System.EventHandler(this.buttonTempPrM_Click);
-            // 
-            // buttonTempPrP
-            // 
-            this.buttonTempPrP.BackgroundImage = global::RenbeRo.Properties.Resources.ButtonP;
-            this.buttonTempPrP.Font = new System.Drawing.Font("Microsoft Sans Serif", 36F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(204)));
-            this.buttonTempPrP.Location = new System.Drawing.Point(310, 66);
-            this.buttonTempPrP.Name = "buttonTempPrP";
-            this.buttonTempPrP.Size = new System.Drawing.Size(56, 56);
-            this.buttonTempPrP.TabIndex = 0;
-            this.buttonTempPrP.TabStop = false;
-            this.buttonTempPrP.TextAlign = System.Drawing.ContentAlignment.TopCenter;
-            this.buttonTempPrP.UseVisualStyleBackColor = true;
-            this.buttonTempPrP.Click += new System.EventHandler(this.buttonTempPrP_Click);
-            // 
-            // labelTempPr
-            // 
-            this.labelTempPr.BackColor = System.Drawing.Color.DarkGray;
-            this.labelTempPr.Font = new System.Drawing.Font("Microsoft Sans Serif", 27.75F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(204)));
-            this.labelTempPr.ForeColor = System.Drawing.Color.Red;
-            this.labelTempPr.Location = new System.Drawing.Point(83, 66);
-            this.labelTempPr.Name = "labelTempPr";
-            this.labelTempPr.Size = new System.Drawing.Size(212, 56);
-            this.labelTempPr.TabIndex = 76;
-            this.labelTempPr.Text = "-";
-            this.labelTempPr.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
-            // 
-            // trackBarTempSwitch
-            // 
-            this.trackBarTempSwitch.Location = new System.Drawing.Point(14, 24);
-            this.trackBarTempSwitch.Maximum = 100;
-            this.trackBarTempSwitch.Name = "trackBarTempSwitch";
-            this.trackBarTempSwitch.Size = new System.Drawing.Size(333, 42);
-            this.trackBarTempSwitch.TabIndex = 4;
-            this.trackBarTempSwitch.TickStyle = System.Windows.Forms.TickStyle.None;
-            this.trackBarTempSwitch.ValueChanged += new System.EventHandler(this.trackBarTempSwitch_ValueChanged);
-            // 
-            // groupBoxStartPulse
-            // 
-            this.groupBoxStartPulse.Controls.Add(this.buttonStartPulseM);
-            this.groupBoxStartPulse.Controls.Add(this.buttonStartPulseP);
-            this.groupBoxStartPulse.Controls.Add(this.labelStartPulse);
-            this.groupBoxStartPulse.Controls.Add(this.trackBarStartPulse);
-            this.groupBoxStartPulse.Font = new System.Drawing.Font("Microsoft Sans Serif", 14.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(204)));
-            this.groupBoxStartPulse.ForeColor = System.Drawing.SystemColors.Highlight;
-            this.groupBoxStartPulse.Location = new System.Drawing.Point(0, 3);
-            this.groupBoxStartPulse.Name = "groupBoxStartPulse";
-            this.groupBoxStartPulse.Size = new System.Drawing.Size(380, 170);
-            this.groupBoxStartPulse.TabIndex = 99;
-            this.groupBoxStartPulse.TabStop = false;
-            this.groupBoxStartPulse.Text = "Start pusle Gas injector (ms.)";
-            // 
-            // buttonStartPulseM
-            // 
-            this.buttonStartPulseM.BackgroundImage = global::RenbeRo.Properties.Resources.ButtonM;
-            this.buttonStartPulseM.Font = new System.Drawing.Font("Microsoft Sans Serif", 36F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(204)));
-            this.buttonStartPulseM.Location = new System.Drawing.Point(10, 110);
-            this.buttonStartPulseM.Name = "buttonStartPulseM";
-            this.buttonStartPulseM.Size = new System.Drawing.Size(56, 56);
-            this.buttonStartPulseM.TabIndex = 0;
-            this.buttonStartPulseM.TabStop = false;
-            this.buttonStartPulseM.TextAlign = System.Drawing.ContentAlignment.TopCenter;
-            this.buttonStartPulseM.UseVisualStyleBackColor = true;
-            this.buttonStartPulseM.Click += new System.EventHandler(this.buttonStartPulseM_Click);
-            // 
-            // buttonStartPulseP
-            // 
-            this.buttonStartPulseP.BackgroundImage = global::RenbeRo.Properties.Resources.ButtonP;
-            this.buttonStartPulseP.Font = new System.Drawing.Font("Microsoft Sans Serif", 36F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(204)));
-            this.buttonStartPulseP.Location = new System.Drawing.Point(310, 110);
-            this.buttonStartPulseP.Name = "buttonStartPulseP";
-            this.buttonStartPulseP.Size = new System.Drawing.Size(56, 56);
-            this.buttonStartPulseP.TabIndex = 0;
-            this.buttonStartPulseP.TabStop = false;
-            this.buttonStartPulseP.TextAlign = System.Drawing.ContentAlignment.TopCenter;
-            this.buttonStartPulseP.UseVisualStyleBackColor = true;
-            this.buttonStartPulseP.Click += new System.EventHandler(this.buttonStartPulseP_Click);
-            // 
-            // labelStartPulse
-            // 
-            this.labelStartPulse.BackColor = System.Drawing.Color.Gray;
-            this.labelStartPulse.Font = new System.Drawing.Font("Microsoft Sans Serif", 24F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(204)));
-            this.labelStartPulse.ForeColor = System.Drawing.Color.Lime;
-            this.labelStartPulse.Location = new System.Drawing.Point(83, 110);
-            this.labelStartPulse.Name = "labelStartPulse";
-            this.labelStartPulse.Size = new System.Drawing.Size(212, 56);
-            this.labelStartPulse.TabIndex = 76;
-            this.labelStartPulse.Text = "-";
-            this.labelStartPulse.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
-            // 
-            // trackBarStartPulse
-            // 
-            this.trackBarStartPulse.LargeChange = 1;
-            this.trackBarStartPulse.Location = new System.Drawing.Point(12, 60);
-            this.trackBarStartPulse.Maximum = 88;
-            this.trackBarStartPulse.Minimum = 39;
-            this.trackBarStartPulse.Name = "trackBarStartPulse";
-            this.trackBarStartPulse.Size = new System.Drawing.Size(336, 42);
-            this.trackBarStartPulse.TabIndex = 1;
-            this.trackBarStartPulse.TickStyle = System.Windows.Forms.TickStyle.None;
-            this.trackBarStartPulse.Value = 39;
-            this.trackBarStartPulse.ValueChanged += new System.EventHandler(this.trackBarStartPulse_ValueChanged);
-            // 
-            // labelCurrentLevelShow
-            // 
-            this.labelCurrentLevelShow.BackColor = System.Drawing.SystemColors.ControlDarkDark;
-            this.labelCurrentLevelShow.Font = new System.Drawing.Font("Microsoft Sans Serif", 20.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(204)));
-            this.labelCurrentLevelShow.ForeColor = System.Drawing.Color.Yellow;
-            this.labelCurrentLevelShow.Location = new System.Drawing.Point(664, 198);
-            this.labelCurrentLevelShow.Name = "labelCurrentLevelShow";
-            this.labelCurrentLevelShow.Size = new System.Drawing.Size(92, 35);
-            this.labelCurrentLevelShow.TabIndex = 92;
-            this.labelCurrentLevelShow.Text = "0,00V";
-            this.labelCurrentLevelShow.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
-            // 
-            // groupBoxLevelReferences
-            // 
-            this.groupBoxLevelReferences.Controls.Add(this.labelOneFourShow);
-            this.groupBoxLevelReferences.Controls.Add(this.labelTwoFourShow);
-            this.groupBoxLevelReferences.Controls.Add(this.labelThreeFourShow);
-            this.groupBoxLevelReferences.Controls.Add(this.labelReserveShow);
-            this.groupBoxLevelReferences.Controls.Add(this.trackBarThreeFour);
-            this.groupBoxLevelReferences.Controls.Add(this.labelThreeFour);
-            this.groupBoxLevelReferences.Controls.Add(this.trackBarTwoFour);
-            this.groupBoxLevelReferences.Controls.Add(this.labelTwoFour);
-            this.groupBoxLevelReferences.Controls.Add(this.trackBarOneFour);
-            this.groupBoxLevelReferences.Controls.Add(this.labelOneFour);
-            this.groupBoxLevelReferences.Controls.Add(this.trackBarReserve);
-            this.groupBoxLevelReferences.Controls.Add(this.labelReserve);
-            this.groupBoxLevelReferences.Font = new System.Drawing.Font("Microsoft Sans Serif", 14.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(204)));
-            this.groupBoxLevelReferences.ForeColor = System.Drawing.SystemColors.Highlight;
-            this.groupBoxLevelReferences.Location = new System.Drawing.Point(413, 236);
-            this.groupBoxLevelReferences.Name = "groupBoxLevelReferences";
-            this.groupBoxLevelReferences.Size = new System.Drawing.Size(348, 177);
-            this.groupBoxLevelReferences.TabIndex = 85;
-            this.groupBoxLevelReferences.TabStop = false;
-            this.groupBoxLevelReferences.Text = "Level Value";
-            this.groupBoxLevelReferences.Visible = false;
-            // 
-            // labelOneFourShow
-            // 
-            this.labelOneFourShow.BackColor = System.Drawing.SystemColors.ControlDarkDark;
-            this.labelOneFourShow.Font = new System.Drawing.Font("Microsoft Sans Serif", 20.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(204)));
-            this.labelOneFourShow.ForeColor = System.Drawing.Color.Yellow;
-            this.labelOneFourShow.Location = new System.Drawing.Point(250, 66);
-            this.labelOneFourShow.Name = "labelOneFourShow";
-            this.labelOneFourShow.Size = new System.Drawing.Size(92, 35);
-            this.labelOneFourShow.TabIndex = 91;
-            this.labelOneFourShow.Text = "0,00V";
-            this.labelOneFourShow.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
-            // 
-            // labelTwoFourShow
-            // 
-            this.labelTwoFourShow.BackColor = System.Drawing.SystemColors.ControlDarkDark;
-            this.labelTwoFourShow.Font = new System.Drawing.Font("Microsoft Sans Serif", 20.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(204)));
-            this.labelTwoFourShow.ForeColor = System.Drawing.Color.Yellow;
-            this.labelTwoFourShow.Location = new System.Drawing.Point(250, 102);
-            this.labelTwoFourShow.Name = "labelTwoFourShow";
-            this.labelTwoFourShow.Size = new System.Drawing.Size(92, 35);
-            this.labelTwoFourShow.TabIndex = 90;
-            this.labelTwoFourShow.Text = "0,00V";
-            this.labelTwoFourShow.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
-            // 
-            // labelThreeFourShow
-            // 
-            this.labelThreeFourShow.BackColor = System.Drawing.SystemColors.ControlDarkDark;
-            this.labelThreeFourShow.Font = new System.Drawing.Font("Microsoft Sans Serif", 20.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(204)));
-            this.labelThreeFourShow.ForeColor = System.Drawing.Color.Yellow;
-            this.labelThreeFourShow.Location = new System.Drawing.Point(250, 138);
-            this.labelThreeFourShow.Name = "labelThreeFourShow";
-            this.labelThreeFourShow.Size = new System.Drawing.Size(92, 35);
-            this.labelThreeFourShow.TabIndex = 89;
-            this.labelThreeFourShow.Text = "0,00V";
-            this.labelThreeFourShow.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
-            // 
-            // labelReserveShow
-            // 
-            this.labelReserveShow.BackColor = System.Drawing.SystemColors.ControlDarkDark;
-            this.labelReserveShow.Font = new System.Drawing.Font("Microsoft Sans Serif", 20.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(204)));
-            this.labelReserveShow.ForeColor = System.Drawing.Color.Yellow;
-            this.labelReserveShow.Location = new System.Drawing.Point(250, 30);
-            this.labelReserveShow.Name = "labelReserveShow";
-            this.labelReserveShow.Size = new System.Drawing.Size(92, 35);
-            this.labelReserveShow.TabIndex = 88;
-            this.labelReserveShow.Text = "0,00V";
-            this.labelReserveShow.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
-            // 
-            // trackBarThreeFour
-            // 
-            this.trackBarThreeFour.AutoSize = false;
-            this.trackBarThreeFour.BackColor = System.Drawing.SystemColors.ControlDarkDark;
-            this.trackBarThreeFour.LargeChange = 10;
-            this.trackBarThreeFour.Location = new System.Drawing.Point(95, 138);
-            this.trackBarThreeFour.Maximum = 255;
-            this.trackBarThreeFour.Name = "trackBarThreeFour";
-            this.trackBarThreeFour.Size = new System.Drawing.Size(150, 35);
-            this.trackBarThreeFour.TabIndex = 83;
-            this.trackBarThreeFour.TickStyle = System.Windows.Forms.TickStyle.None;
-            this.trackBarThreeFour.ValueChanged += new System.EventHandler(this.trackBarThreeFour_ValueChanged);
-            // 
-            // labelThreeFour
-            // 
-            this.labelThreeFour.AutoSize = true;
-            this.labelThreeFour.Location = new System.Drawing.Point(4, 138);
-            this.labelThreeFour.Name = "labelThreeFour";
-            this.labelThreeFour.Size = new System.Drawing.Size(50, 24);
-            this.labelThreeFour.TabIndex = 82;
-            this.labelThreeFour.Text = "3 / 4";
-            // 
-            // trackBarTwoFour
-            // 
-            this.trackBarTwoFour.AutoSize = false;
-            this.trackBarTwoFour.BackColor = System.Drawing.SystemColors.ControlDarkDark;
-            this.trackBarTwoFour.LargeChange = 10;
-            this.trackBarTwoFour.Location = new System.Drawing.Point(95, 102);
-            this.trackBarTwoFour.Maximum = 255;
-            this.trackBarTwoFour.Name = "trackBarTwoFour";
-            this.trackBarTwoFour.Size = new System.Drawing.Size(150, 35);
-            this.trackBarTwoFour.TabIndex = 81;
-            this.trackBarTwoFour.TickStyle = System.Windows.Forms.TickStyle.None;
-            this.trackBarTwoFour.ValueChanged += new System.EventHandler(this.trackBarTwoFour_ValueChanged);
-            // 
-            // labelTwoFour
-            // 
-            this.labelTwoFour.AutoSize = true;
-            this.labelTwoFour.Location = new System.Drawing.Point(4, 102);
-            this.labelTwoFour.Name = "labelTwoFour";
-            this.labelTwoFour.Size = new System.Drawing.Size(50, 24);
-            this.labelTwoFour.TabIndex = 80;
-            this.labelTwoFour.Text = "2 / 4";
-            // 
-            // trackBarOneFour
-            // 
-            this.trackBarOneFour.AutoSize = false;
-            this.trackBarOneFour.BackColor = System.Drawing.SystemColors.ControlDarkDark;
-            this.trackBarOneFour.LargeChange = 10;
-            this.trackBarOneFour.Location = new System.Drawing.Point(95, 66);
-            this.trackBarOneFour.Maximum = 255;
-            this.trackBarOneFour.Name = "trackBarOneFour";
-            this.trackBarOneFour.Size = new System.Drawing.Size(150, 35);
-            this.trackBarOneFour.TabIndex = 79;
-            this.trackBarOneFour.TickStyle = System.Windows.Forms.TickStyle.None;
-            this.trackBarOneFour.ValueChanged += new System.EventHandler(this.trackBarOneFour_ValueChanged);
-            // 
-            // labelOneFour
-            // 
-            this.labelOneFour.AutoSize = true;
-            this.labelOneFour.Location = new System.Drawing.Point(4, 66);
-            this.labelOneFour.Name = "labelOneFour";
-            this.labelOneFour.Size = new System.Drawing.Size(50, 24);
-            this.labelOneFour.TabIndex = 78;
-            this.labelOneFour.Text = "1 / 4";
-            // 
-            // trackBarReserve
-            // 
-            this.trackBarReserve.AutoSize = false;
-            this.trackBarReserve.BackColor = System.Drawing.SystemColors.ControlDarkDark;
-            this.trackBarReserve.LargeChange = 10;
-            this.trackBarReserve.Location = new System.Drawing.Point(95, 30);
-            this.trackBarReserve.Maximum = 255;
-            this.trackBarReserve.Name = "trackBarReserve";
-            this.trackBarReserve.Size = new System.Drawing.Size(150, 35);
-            this.trackBarReserve.TabIndex = 77;
-            this.trackBarReserve.TickStyle = System.Windows.Forms.TickStyle.None;
-            this.trackBarReserve.ValueChanged += new System.EventHandler(this.trackBarReserve_ValueChanged);
-            // 
-            // labelReserve
-            // 
-            this.labelReserve.AutoSize = true;
-            this.labelReserve.Location = new System.Drawing.Point(4, 33);
-            this.labelReserve.Name = "labelReserve";
-            this.labelReserve.Size = new System.Drawing.Size(87, 24);
-            this.labelReserve.TabIndex = 0;
-            this.labelReserve.Text = "Reserve";
-            // 
-            // groupBoxTogether
-            // 
-            this.groupBoxTogether.Controls.Add(this.checkBoxTogether);
-            this.groupBoxTogether.Font = new System.Drawing.Font("Microsoft Sans Serif", 14.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(204)));
-            this.groupBoxTogether.ForeColor = System.Drawing.SystemColors.Highlight;
-            this.groupBoxTogether.Location = new System.Drawing.Point(382, 318);
-            this.groupBoxTogether.Name = "groupBoxTogether";
-            this.groupBoxTogether.Size = new System.Drawing.Size(380, 95);
-            this.groupBoxTogether.TabIndex = 84;
-            this.groupBoxTogether.TabStop = false;
-            this.groupBoxTogether.Text = "Едновременно превключване на цилиндрите от Бензин на Газ";
-            // 
-            // checkBoxTogether
-            // 
-            this.checkBoxTogether.AutoSize = true;
-            this.checkBoxTogether.Location = new System.Drawing.Point(15, 60);
-            this.checkBoxTogether.Name = "checkBoxTogether";
-            this.checkBoxTogether.Size = new System.Drawing.Size(132, 28);
-            this.checkBoxTogether.TabIndex = 0;
-            this.checkBoxTogether.Text = "checkBox1";
-            this.checkBoxTogether.UseVisualStyleBackColor = true;
-            this.checkBoxTogether.CheckedChanged += new System.EventHandler(this.checkBoxTogether_CheckedChanged);
-            // 
-            // groupBoxPPH
-            // 
-            this.groupBoxPPH.Controls.Add(this.numericUpDownPPH);
-            this.groupBoxPPH.Font = new System.Drawing.Font("Microsoft Sans Serif", 14.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(204)));
-            this.groupBoxPPH.ForeColor = System.Drawing.SystemColors.Highlight;
-            this.groupBoxPPH.Location = new System.Drawing.Point(0, 313);
-            this.groupBoxPPH.Name = "groupBoxPPH";
-            this.groupBoxPPH.Size = new System.Drawing.Size(380, 100);
-            this.groupBoxPPH.TabIndex = 82;
-            this.groupBoxPPH.TabStop = false;
-            this.groupBoxPPH.Text = "Тактове на бензин при излизане от принудителен празен ход";
-            // 
-            // numericUpDownPPH
-            // 
-            this.numericUpDownPPH.Location = new System.Drawing.Point(15, 60);
-            this.numericUpDownPPH.Maximum = new decimal(new int[] {
-            7,
-            0,
-            0,
-            0});
-            this.numericUpDownPPH.Name = "numericUpDownPPH";
-            this.numericUpDownPPH.Size = new System.Drawing.Size(143, 29);
-            this.numericUpDownPPH.TabIndex = 83;
-            this.numericUpDownPPH.ValueChanged += new System.EventHandler(this.numericUpDownPPH_ValueChanged);
-            // 
-            // groupBoxRPMGtoP
-            // 
-            this.groupBoxRPMGtoP.Controls.Add(this.buttonRPMGtoPM);
-            this.groupBoxRPMGtoP.Controls.Add(this.buttonRPMGtoPP);
-            this.groupBoxRPMGtoP.Controls.Add(this.labelRPMGtoP);
-            this.groupBoxRPMGtoP.Controls.Add(this.trackBarRPMGtoP);
-            this.groupBoxRPMGtoP.Font = new System.Drawing.Font("Microsoft Sans Serif", 14.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(204)));
-            this.groupBoxRPMGtoP.ForeColor = System.Drawing.SystemColors.Highlight;
-            this.groupBoxRPMGtoP.Location = new System.Drawing.Point(0, 3);
-            this.groupBoxRPMGtoP.Name = "groupBoxRPMGtoP";
-            this.groupBoxRPMGtoP.Size = new System.Drawing.Size(380, 150);
-            this.groupBoxRPMGtoP.TabIndex = 81;
-            this.groupBoxRPMGtoP.TabStop = false;
-            this.groupBoxRPMGtoP.Text = "Switchover RPM Gas to Petrol";
-            // 
-            // buttonRPMGtoPM
-            // 
-            this.buttonRPMGtoPM.BackgroundImage = global::RenbeRo.Properties.Resources.ButtonM;
-            this.buttonRPMGtoPM.Font = new System.Drawing.Font("Microsoft Sans Serif", 36F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(204)));
-            this.buttonRPMGtoPM.Location = new System.Drawing.Point(11, 91);
-            this.buttonRPMGtoPM.Name = "buttonRPMGtoPM";
-            this.buttonRPMGtoPM.Size = new System.Drawing.Size(56, 56);
-            this.buttonRPMGtoPM.TabIndex = 0;
-            this.buttonRPMGtoPM.TabStop = false;
-            this.buttonRPMGtoPM.TextAlign = System.Drawing.ContentAlignment.TopCenter;
-            this.buttonRPMGtoPM.UseVisualStyleBackColor = true;
-            this.buttonRPMGtoPM.Click += new System.EventHandler(this.buttonRPMGtoPM_Click);
-            // 
-            // buttonRPMGtoPP
-            // 
-            this.buttonRPMGtoPP.BackgroundImage = global::RenbeRo.Properties.Resources.ButtonP;
-            this.buttonRPMGtoPP.Font = new System.Drawing.Font("Microsoft Sans Serif", 36F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(204)));
-            this.buttonRPMGtoPP.Location = new System.Drawing.Point(310, 91);
-            this.buttonRPMGtoPP.Name = "buttonRPMGtoPP";
-            this.buttonRPMGtoPP.Size = new System.Drawing.Size(56, 56);
-            this.buttonRPMGtoPP.TabIndex = 0;
-            this.buttonRPMGtoPP.TabStop = false;
-            this.buttonRPMGtoPP.TextAlign = System.Drawing.ContentAlignment.TopCenter;
-            this.buttonRPMGtoPP.UseVisualStyleBackColor = true;
-            this.buttonRPMGtoPP.Click += new System.EventHandler(this.buttonRPMGtoPP_Click);
-            // 
-            // labelRPMGtoP
-            // 
-            this.labelRPMGtoP.BackColor = System.Drawing.Color.DarkGray;
-            this.labelRPMGtoP.Font = new System.Drawing.Font("Microsoft Sans Serif", 24F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(204)));
-            this.labelRPMGtoP.ForeColor = System.Drawing.Color.Yellow;
-            this.labelRPMGtoP.Location = new System.Drawing.Point(83, 91);
-            this.labelRPMGtoP.Name = "labelRPMGtoP";
-            this.labelRPMGtoP.Size = new System.Drawing.Size(212, 56);
-            this.labelRPMGtoP.TabIndex = 76;
-            this.labelRPMGtoP.Text = "-";
-            this.labelRPMGtoP.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
-            // 
-            // trackBarRPMGtoP
-            // 
-            this.trackBarRPMGtoP.LargeChange = 1;
-            this.trackBarRPMGtoP.Location = new System.Drawing.Point(14, 47);
-            this.trackBarRPMGtoP.Maximum = 81;
-            this.trackBarRPMGtoP.Minimum = 20;
-            this.trackBarRPMGtoP.Name = "trackBarRPMGtoP";
-            this.trackBarRPMGtoP.Size = new System.Drawing.Size(333, 42);
-            this.trackBarRPMGtoP.TabIndex = 1;
-            this.trackBarRPMGtoP.TickStyle = System.Windows.Forms.TickStyle.None;
-            this.trackBarRPMGtoP.Value = 20;
-            this.trackBarRPMGtoP.ValueChanged += new System.EventHandler(this.trackBarRPMGtoP_ValueChanged);
-            // 
-            // labelCurrentLevel
-            // 
-            this.labelCurrentLevel.AutoSize = true;
-            this.labelCurrentLevel.Font = new System.Drawing.Font("Microsoft Sans Serif", 14.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(204)));
-            this.labelCurrentLevel.ForeColor = System.Drawing.SystemColors.Highlight;
-            this.labelCurrentLevel.Location = new System.Drawing.Point(417, 203);
-            this.labelCurrentLevel.Name = "labelCurrentLevel";
-            this.labelCurrentLevel.Size = new System.Drawing.Size(203, 24);
-            this.labelCurrentLevel.TabIndex = 84;
-            this.labelCurrentLevel.Text = "Real time level value";
-            // 
-            // groupBoxTimeCyl
-            // 
-            this.groupBoxTimeCyl.Controls.Add(this.buttonTimeCylM);
-            this.groupBoxTimeCyl.Controls.Add(this.buttonTimeCylP);
-            this.groupBoxTimeCyl.Controls.Add(this.labelTimeCyl);
-            this.groupBoxTimeCyl.Controls.Add(this.trackBarTimeCyl);
-            this.groupBoxTimeCyl.Font = new System.Drawing.Font("Microsoft Sans Serif", 14.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(204)));
-            this.groupBoxTimeCyl.ForeColor = System.Drawing.SystemColors.Highlight;
-            this.groupBoxTimeCyl.Location = new System.Drawing.Point(0, 3);
-            this.groupBoxTimeCyl.Name = "groupBoxTimeCyl";
-            this.groupBoxTimeCyl.Size = new System.Drawing.Size(380, 170);
-            this.groupBoxTimeCyl.TabIndex = 90;
-            this.groupBoxTimeCyl.TabStop = false;
-            this.groupBoxTimeCyl.Text = "Време за превкл. на цилиндрите";
-            // 
-            // buttonTimeCylM
-            // 
-            this.buttonTimeCylM.BackgroundImage = global::RenbeRo.Properties.Resources.ButtonM;
-            this.buttonTimeCylM.Font = new System.Drawing.Font("Microsoft Sans Serif", 36F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(204)));
-            this.buttonTimeCylM.Location = new System.Drawing.Point(10, 110);
-            this.buttonTimeCylM.Name = "buttonTimeCylM";
-            this.buttonTimeCylM.Size = new System.Drawing.Size(56, 56);
-            this.buttonTimeCylM.TabIndex = 0;
-            this.buttonTimeCylM.TabStop = false;
-            this.buttonTimeCylM.TextAlign = System.Drawing.ContentAlignment.TopCenter;
-            this.buttonTimeCylM.UseVisualStyleBackColor = true;
-            this.buttonTimeCylM.Click += new System.EventHandler(this.buttonTimeCylM_Click);
-            // 
-            // buttonTimeCylP
-            // 
-            this.buttonTimeCylP.BackgroundImage = global::RenbeRo.Properties.Resources.ButtonP;
-            this.buttonTimeCylP.Font = new System.Drawing.Font("Microsoft Sans Serif", 36F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(204)));
-            this.buttonTimeCylP.Location = new System.Drawing.Point(310, 110);
-            this.buttonTimeCylP.Name = "buttonTimeCylP";
-            this.buttonTimeCylP.Size = new System.Drawing.Size(56, 56);
-            this.buttonTimeCylP.TabIndex = 0;
-            this.buttonTimeCylP.TabStop = false;
-            this.buttonTimeCylP.TextAlign = System.Drawing.ContentAlignment.TopCenter;
-            this.buttonTimeCylP.UseVisualStyleBackColor = true;
-            this.buttonTimeCylP.Click += new System.EventHandler(this.buttonTimeCylP_Click);
-            // 
-            // labelTimeCyl
-            // 
-            this.labelTimeCyl.BackColor = System.Drawing.Color.Gray;
-            this.labelTimeCyl.Font = new System.Drawing.Font("Microsoft Sans Serif", 24F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(204)));
-            this.labelTimeCyl.ForeColor = System.Drawing.Color.Lime;
-            this.labelTimeCyl.Location = new System.Drawing.Point(83, 110);
-            this.labelTimeCyl.Name = "labelTimeCyl";
-            this.labelTimeCyl.Size = new System.Drawing.Size(212, 56);
-            this.labelTimeCyl.TabIndex = 76;
-            this.labelTimeCyl.Text = "-";
-            this.labelTimeCyl.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
-            // 
-            // trackBarTimeCyl
-            // 
-            this.trackBarTimeCyl.LargeChange = 1;
-            this.trackBarTimeCyl.Location = new System.Drawing.Point(12, 60);
-            this.trackBarTimeCyl.Maximum = 21;
-            this.trackBarTimeCyl.Minimum = 1;
-            this.trackBarTimeCyl.Name = "trackBarTimeCyl";
-            this.trackBarTimeCyl.Size = new System.Drawing.Size(336, 42);
-            this.trackBarTimeCyl.TabIndex = 1;
-            this.trackBarTimeCyl.TickStyle = System.Windows.Forms.TickStyle.None;
-            this.trackBarTimeCyl.Value = 1;
-            this.trackBarTimeCyl.ValueChanged += new System.EventHandler(this.trackBarTimeCyl_ValueChanged);
-            // 
-            // groupBoxRPMPtoG
-            // 
-            this.groupBoxRPMPtoG.Controls.Add(this.buttonRPMPtoGM);
-            this.groupBoxRPMPtoG.Controls.Add(this.buttonRPMPtoGP);
-            this.groupBoxRPMPtoG.Controls.Add(this.labelRPMPtoG);
-            this.groupBoxRPMPtoG.Controls.Add(this.trackBarRPMPtoG);
-            this.groupBoxRPMPtoG.Font = new System.Drawing.Font("Microsoft Sans Serif", 14.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(204)));
-            this.groupBoxRPMPtoG.ForeColor = System.Drawing.SystemColors.Highlight;
-            this.groupBoxRPMPtoG.Location = new System.Drawing.Point(382, 3);
-            this.groupBoxRPMPtoG.Name = "groupBoxRPMPtoG";
-            this.groupBoxRPMPtoG.Size = new System.Drawing.Size(380, 150);
-            this.groupBoxRPMPtoG.TabIndex = 89;
-            this.groupBoxRPMPtoG.TabStop = false;
-            this.groupBoxRPMPtoG.Text = "Обороти на превключване от Бензин на Газ";
-            // 
-            // buttonRPMPtoGM
-            // 
-            this.buttonRPMPtoGM.BackgroundImage = global::RenbeRo.Properties.Resources.ButtonM;
-            this.buttonRPMPtoGM.Font = new System.Drawing.Font("Microsoft Sans Serif", 36F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(204)));
-            this.buttonRPMPtoGM.Location = new System.Drawing.Point(11, 91);
-            this.buttonRPMPtoGM.Name = "buttonRPMPtoGM";
-            this.buttonRPMPtoGM.Size = new System.Drawing.Size(56, 56);
-            this.buttonRPMPtoGM.TabIndex = 0;
-            this.buttonRPMPtoGM.TabStop = false;
-            this.buttonRPMPtoGM.TextAlign = System.Drawing.ContentAlignment.TopCenter;
-            this.buttonRPMPtoGM.UseVisualStyleBackColor = true;
-            this.buttonRPMPtoGM.Click += new System.EventHandler(this.buttonRPMPtoGM_Click);
-            // 
-            // buttonRPMPtoGP
-            // 
-            this.buttonRPMPtoGP.BackgroundImage = global::RenbeRo.Properties.Resources.ButtonP;
-            this.buttonRPMPtoGP.Font = new System.Drawing.Font("Microsoft Sans Serif", 36F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(204)));
-            this.buttonRPMPtoGP.Location = new System.Drawing.Point(310, 91);
-            this.buttonRPMPtoGP.Name = "buttonRPMPtoGP";
-            this.buttonRPMPtoGP.Size = new System.Drawing.Size(56, 56);
-            this.buttonRPMPtoGP.TabIndex = 0;
-            this.buttonRPMPtoGP.TabStop = false;
-            this.buttonRPMPtoGP.TextAlign = System.Drawing.ContentAlignment.TopCenter;
-            this.buttonRPMPtoGP.UseVisualStyleBackColor = true;
-            this.buttonRPMPtoGP.Click += new System.EventHandler(this.buttonRPMPtoGP_Click);
-            // 
-            // labelRPMPtoG
-            // 
-            this.labelRPMPtoG.BackColor = System.Drawing.Color.DarkGray;
-            this.labelRPMPtoG.Font = new System.Drawing.Font("Microsoft Sans Serif", 24F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(204)));
-            this.labelRPMPtoG.ForeColor = System.Drawing.Color.Yellow;
-            this.labelRPMPtoG.Location = new System.Drawing.Point(83, 91);
-            this.labelRPMPtoG.Name = "labelRPMPtoG";
-            this.labelRPMPtoG.Size = new System.Drawing.Size(212, 56);
-            this.labelRPMPtoG.TabIndex = 76;
-            this.labelRPMPtoG.Text = "-";
-            this.labelRPMPtoG.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
-            // 
-            // trackBarRPMPtoG
-            // 
-            this.trackBarRPMPtoG.LargeChange = 1;
-            this.trackBarRPMPtoG.Location = new System.Drawing.Point(14, 47);
-            this.trackBarRPMPtoG.Maximum = 31;
-            this.trackBarRPMPtoG.Minimum = 10;
-            this.trackBarRPMPtoG.Name = "trackBarRPMPtoG";
-            this.trackBarRPMPtoG.Size = new System.Drawing.Size(333, 42);
-            this.trackBarRPMPtoG.TabIndex = 1;
-            this.trackBarRPMPtoG.TickStyle = System.Windows.Forms.TickStyle.None;
-            this.trackBarRPMPtoG.Value = 10;
-            this.trackBarRPMPtoG.ValueChanged += new System.EventHandler(this.trackBarRPMPtoG_ValueChanged);
-            // 
-            // groupBoxMilSecPPH
-            // 
-            this.groupBoxMilSecPPH.Controls.Add(this.buttonMilSecPPHM);
-            this.groupBoxMilSecPPH.Controls.Add(this.buttonMilSecPPHP);
-            this.groupBoxMilSecPPH.Controls.Add(this.labelMilSecPPH);
-            this.groupBoxMilSecPPH.Controls.Add(this.trackBarMilSecPPH);
-            this.groupBoxMilSecPPH.Font = new System.Drawing.Font("Microsoft Sans Serif", 14.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(204)));
-            this.groupBoxMilSecPPH.ForeColor = System.Drawing.SystemColors.Highlight;
-            this.groupBoxMilSecPPH.Location = new System.Drawing.Point(382, 177);
-            this.groupBoxMilSecPPH.Name = "groupBoxMilSecPPH";
-            this.groupBoxMilSecPPH.Size = new System.Drawing.Size(380, 170);
-            this.groupBoxMilSecPPH.TabIndex = 87;
-            this.groupBoxMilSecPPH.TabStop = false;
-            this.groupBoxMilSecPPH.Text = "Инжекторно време след Принудителен празен ход (ms.)";
-            // 
-            // buttonMilSecPPHM
-            // 
-            this.buttonMilSecPPHM.BackgroundImage = global::RenbeRo.Properties.Resources.ButtonM;
-            this.buttonMilSecPPHM.Font = new System.Drawing.Font("Microsoft Sans Serif", 36F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(204)));
-            this.buttonMilSecPPHM.Location = new System.Drawing.Point(10, 110);
-            this.buttonMilSecPPHM.Name = "buttonMilSecPPHM";
-            this.buttonMilSecPPHM.Size = new System.Drawing.Size(56, 56);
-            this.buttonMilSecPPHM.TabIndex = 0;
-            this.buttonMilSecPPHM.TabStop = false;
-            this.buttonMilSecPPHM.TextAlign = System.Drawing.ContentAlignment.TopCenter;
-            this.buttonMilSecPPHM.UseVisualStyleBackColor = true;
-            this.buttonMilSecPPHM.Click += new System.EventHandler(this.buttonMilSecPPHM_Click);
-            // 
-            // buttonMilSecPPHP
-            // 
-            this.buttonMilSecPPHP.BackgroundImage = global::RenbeRo.Properties.Resources.ButtonP;
-            this.buttonMilSecPPHP.Font = new System.Drawing.Font("Microsoft Sans Serif", 36F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(204)));
-            this.buttonMilSecPPHP.Location = new System.Drawing.Point(310, 110);
-            this.buttonMilSecPPHP.Name = "buttonMilSecPPHP";
-            this.buttonMilSecPPHP.Size = new System.Drawing.Size(56, 56);
-            this.buttonMilSecPPHP.TabIndex = 0;
-            this.buttonMilSecPPHP.TabStop = false;
-            this.buttonMilSecPPHP.TextAlign = System.Drawing.ContentAlignment.TopCenter;
-            this.buttonMilSecPPHP.UseVisualStyleBackColor = true;
-            this.buttonMilSecPPHP.Click += new System.EventHandler(this.buttonMilSecPPHP_Click);
-            // 
-            // labelMilSecPPH
-            // 
-            this.labelMilSecPPH.BackColor = System.Drawing.Color.Gray;
-            this.labelMilSecPPH.Font = new System.Drawing.Font("Microsoft Sans Serif", 24F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(204)));
-            this.labelMilSecPPH.ForeColor = System.Drawing.Color.Lime;
-            this.labelMilSecPPH.Location = new System.Drawing.Point(83, 110);
-            this.labelMilSecPPH.Name = "labelMilSecPPH";
-            this.labelMilSecPPH.Size = new System.Drawing.Size(212, 56);
-            this.labelMilSecPPH.TabIndex = 76;
-            this.labelMilSecPPH.Text = "-";
-            this.labelMilSecPPH.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
-            // 
-            // trackBarMilSecPPH
-            // 
-            this.trackBarMilSecPPH.LargeChange = 1;
-            this.trackBarMilSecPPH.Location = new System.Drawing.Point(12, 60);
-            this.trackBarMilSecPPH.Maximum = 250;
-            this.trackBarMilSecPPH.Name = "trackBarMilSecPPH";
-            this.trackBarMilSecPPH.Size = new System.Drawing.Size(336, 42);
-            this.trackBarMilSecPPH.TabIndex = 1;
-            this.trackBarMilSecPPH.TickStyle = System.Windows.Forms.TickStyle.None;
-            this.trackBarMilSecPPH.ValueChanged += new System.EventHandler(this.trackBarMilSecPPH_ValueChanged);
-            // 
-            // groupBoxSecPPH
-            // 
-            this.groupBoxSecPPH.Controls.Add(this.buttonSecPPHM);
-            this.groupBoxSecPPH.Controls.Add(this.buttonSecPPHP);
-            this.groupBoxSecPPH.Controls.Add(this.labelSecPPH);
-            this.groupBoxSecPPH.Controls.Add(this.trackBarSecPPH);
-            this.groupBoxSecPPH.Font = new System.Drawing.Font("Microsoft Sans Serif", 14.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(204)));
-            this.groupBoxSecPPH.ForeColor = System.Drawing.SystemColors.Highlight;
-            this.groupBoxSecPPH.Location = new System.Drawing.Point(382, 3);
-            this.groupBoxSecPPH.Name = "groupBoxSecPPH";
-            this.groupBoxSecPPH.Size = new System.Drawing.Size(380, 170);
+            //
+            // button9
+            //
+            this.button9.TextAlign = System.Drawing.ContentAlignment.TopCenter;
+            this.button9.UseVisualStyleBackColor = true;
+
+            //
+            // button10
+            //
+            this.button10.BackgroundImage = global::RenbeRo.Properties.Resources.ButtonP;
+            this.button10.Font = new System.Drawing.Font("Microsoft Sans Serif", 36F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(204)));
+            this.button10.Location = new System.Drawing.Point(291, 66);
+            this.button10.Name = "button10";
+            this.button10.Size = new System.Drawing.Size(56, 56);
+            this.button10.TabIndex = 0;
+            this.button10.TabStop = false;
+            this.button10.TextAlign = System.Drawing.ContentAlignment.TopCenter;
+            this.button10.UseVisualStyleBackColor = true;
+            // 
+            // label31
+            // 
+            this.label31.BackColor = System.Drawing.Color.DarkGray;
+            this.label31.Font = new System.Drawing.Font("Microsoft Sans Serif", 27.75F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(204)));
+            this.label31.ForeColor = System.Drawing.Color.Blue;
+            this.label31.Location = new System.Drawing.Point(86, 66);
+            this.label31.Name = "label31";
+            this.label31.Size = new System.Drawing.Size(189, 56);
+            this.label31.TabIndex = 76;
+            this.label31.Text = "-";
+            this.label31.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
+            // 
+            // trackBar10
+            // 
+            this.trackBar10.Location = new System.Drawing.Point(14, 24);
+            this.trackBar10.Maximum = 127;
+            this.trackBar10.Minimum = 1;
+            this.trackBar10.Name = "trackBar10";
+            this.trackBar10.Size = new System.Drawing.Size(333, 42);
+            this.trackBar10.TabIndex = 3;
+            this.trackBar10.TickStyle = System.Windows.Forms.TickStyle.None;
+            this.trackBar10.Value = 1;
+            // 
+            // groupBox22
+            // 
+            this.groupBox22.Controls.Add(this.button11);
+            this.groupBox22.Controls.Add(this.button12);
+            this.groupBox22.Controls.Add(this.label32);
+            this.groupBox22.Controls.Add(this.trackBar11);
+            this.groupBox22.Font = new System.Drawing.Font("Microsoft Sans Serif", 14.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(204)));
+            this.groupBox22.ForeColor = System.Drawing.SystemColors.Highlight;
+            this.groupBox22.Location = new System.Drawing.Point(390, 287);
+            this.groupBox22.Name = "groupBox22";
+            this.groupBox22.Size = new System.Drawing.Size(360, 125);
+            this.groupBox22.TabIndex = 81;
+            this.groupBox22.TabStop = false;
+            this.groupBox22.Text = "Switchover delay warm engine";
+            // 
+            // button11
+            // 
+            this.button11.BackgroundImage = global::RenbeRo.Properties.Resources.ButtonM;
+            this.button11.Font = new System.Drawing.Font("Microsoft Sans Serif", 36F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(204)));
+            this.button11.Location = new System.Drawing.Point(11, 66);
+            this.button11.Name = "button11";
+            this.button11.Size = new System.Drawing.Size(56, 56);
+            this.button11.TabIndex = 0;
+            this.button11.TabStop = false;
+            this.button11.TextAlign = System.Drawing.ContentAlignment.TopCenter;
+            this.button11.UseVisualStyleBackColor = true;
+            // 
+            // button12
+            // 
+            this.button12.BackgroundImage = global::RenbeRo.Properties.Resources.ButtonP;
+            this.button12.Font = new System.Drawing.Font("Microsoft Sans Serif", 36F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(204)));
+            this.button12.Location = new System.Drawing.Point(291, 66);
+            this.button12.Name = "button12";
+            this.button12.Size = new System.Drawing.Size(56, 56);
+            this.button12.TabIndex = 0;
+            this.button12.TabStop = false;
+            this.button12.TextAlign = System.Drawing.ContentAlignment.TopCenter;
+            this.button12.UseVisualStyleBackColor = true;
+            // 
+            // label32
+            // 
+            this.label32.BackColor = System.Drawing.Color.DarkGray;
+            this.label32.Font = new System.Drawing.Font("Microsoft Sans Serif", 27.75F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(204)));
+            this.label32.ForeColor = System.Drawing.Color.FromArgb(((int)(((byte)(255)))), ((int)(((byte)(192)))), ((int)(((byte)(255)))));
+            this.label32.Location = new System.Drawing.Point(86, 66);
+            this.label32.Name = "label32";
+            this.label32.Size = new System.Drawing.Size(189, 56);
+            this.label32.TabIndex = 76;
+            this.label32.Text = "-";
+            this.label32.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
+            // 
+            // trackBar11
+            // 
+            this.trackBar11.Location = new System.Drawing.Point(14, 24);
+            this.trackBar11.Maximum = 100;
+            this.trackBar11.Minimum = 1;
+            this.trackBar11.Name = "trackBar11";
+            this.trackBar11.Size = new System.Drawing.Size(333, 42);
+            this.trackBar11.TabIndex = 2;
+            this.trackBar11.TickStyle = System.Windows.Forms.TickStyle.None;
+            this.trackBar11.Value = 1;
+            // 
+            // groupBox23
+            // 
+            this.groupBox23.Controls.Add(this.button13);
+            this.groupBox23.Controls.Add(this.button14);
+            this.groupBox23.Controls.Add(this.label33);
+            this.groupBox23.Controls.Add(this.trackBar12);
+            this.groupBox23.Font = new System.Drawing.Font("Microsoft Sans Serif", 14.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(204)));
+            this.groupBox23.ForeColor = System.Drawing.SystemColors.Highlight;
+            this.groupBox23.Location = new System.Drawing.Point(390, 155);
+            this.groupBox23.Name = "groupBox23";
+            this.groupBox23.Size = new System.Drawing.Size(360, 125);
+            this.groupBox23.TabIndex = 80;
+            this.groupBox23.TabStop = false;
+            this.groupBox23.Text = "Switchover delay cold engine";
+            // 
+            // button13
+            // 
+            this.button13.BackgroundImage = global::RenbeRo.Properties.Resources.ButtonM;
+            this.button13.Font = new System.Drawing.Font("Microsoft Sans Serif", 36F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(204)));
+            this.button13.Location = new System.Drawing.Point(11, 66);
+            this.button13.Name = "button13";
+            this.button13.Size = new System.Drawing.Size(56, 56);
+            this.button13.TabIndex = 0;
+            this.button13.TabStop = false;
+            this.button13.TextAlign = System.Drawing.ContentAlignment.TopCenter;
+            this.button13.UseVisualStyleBackColor = true;
+            // 
+            // button14
+            // 
+            this.button14.BackgroundImage = global::RenbeRo.Properties.Resources.ButtonP;
+            this.button14.Font = new System.Drawing.Font("Microsoft Sans Serif", 36F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(204)));
+            this.button14.Location = new System.Drawing.Point(291, 66);
+            this.button14.Name = "button14";
+            this.button14.Size = new System.Drawing.Size(56, 56);
+            this.button14.TabIndex = 0;
+            this.button14.TabStop = false;
+            this.button14.TextAlign = System.Drawing.ContentAlignment.TopCenter;
+            this.button14.UseVisualStyleBackColor = true;
+            // 
+            // label33
+            // 
+            this.label33.BackColor = System.Drawing.Color.DarkGray;
+            this.label33.Font = new System.Drawing.Font("Microsoft Sans Serif", 27.75F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(204)));
+            this.label33.ForeColor = System.Drawing.SystemColors.MenuHighlight;
+            this.label33.Location = new System.Drawing.Point(86, 66);
+            this.label33.Name = "label33";
+            this.label33.Size = new System.Drawing.Size(189, 56);
+            this.label33.TabIndex = 76;
+            this.label33.Text = "-";
+            this.label33.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
+            // 
+            // trackBar12
+            // 
+            this.trackBar12.Location = new System.Drawing.Point(14, 24);
+            this.trackBar12.Maximum = 100;
+            this.trackBar12.Minimum = 1;
+            this.trackBar12.Name = "trackBar12";
+            this.trackBar12.Size = new System.Drawing.Size(333, 42);
+            this.trackBar12.TabIndex = 1;
+            this.trackBar12.TickStyle = System.Windows.Forms.TickStyle.None;
+            this.trackBar12.Value = 1;
+            // 
+            // groupBox24
+            // 
+            this.groupBox24.Controls.Add(this.button15);
+            this.groupBox24.Controls.Add(this.button16);
+            this.groupBox24.Controls.Add(this.label34);
+            this.groupBox24.Controls.Add(this.trackBar13);
+            this.groupBox24.Font = new System.Drawing.Font("Microsoft Sans Serif", 14.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(204)));
+            this.groupBox24.ForeColor = System.Drawing.SystemColors.Highlight;
+            this.groupBox24.Location = new System.Drawing.Point(10, 3);
+            this.groupBox24.Name = "groupBox24";
+            this.groupBox24.Size = new System.Drawing.Size(360, 150);
+            this.groupBox24.TabIndex = 81;
+            this.groupBox24.TabStop = false;
+            this.groupBox24.Text = "Switchover RPM Gas to Petrol";
+            // 
+            // button15
+            // 
+            this.button15.BackgroundImage = global::RenbeRo.Properties.Resources.ButtonM;
+            this.button15.Font = new System.Drawing.Font("Microsoft Sans Serif", 36F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(204)));
+            this.button15.Location = new System.Drawing.Point(11, 91);
+            this.button15.Name = "button15";
+            this.button15.Size = new System.Drawing.Size(56, 56);
+            this.button15.TabIndex = 0;
+            this.button15.TabStop = false;
+            this.button15.TextAlign = System.Drawing.ContentAlignment.TopCenter;
+            this.button15.UseVisualStyleBackColor = true;
+            // 
+            // button16
+            // 
+            this.button16.BackgroundImage = global::RenbeRo.Properties.Resources.ButtonP;
+            this.button16.Font = new System.Drawing.Font("Microsoft Sans Serif", 36F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(204)));
+            this.button16.Location = new System.Drawing.Point(291, 91);
+            this.button16.Name = "button16";
+            this.button16.Size = new System.Drawing.Size(56, 56);
+            this.button16.TabIndex = 0;
+            this.button16.TabStop = false;
+            this.button16.TextAlign = System.Drawing.ContentAlignment.TopCenter;
+            this.button16.UseVisualStyleBackColor = true;
+            // 
+            // label34
+            // 
+            this.label34.BackColor = System.Drawing.Color.DarkGray;
+            this.label34.Font = new System.Drawing.Font("Microsoft Sans Serif", 24F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(204)));
+            this.label34.ForeColor = System.Drawing.Color.Yellow;
+            this.label34.Location = new System.Drawing.Point(86, 91);
+            this.label34.Name = "label34";
+            this.label34.Size = new System.Drawing.Size(189, 56);
+            this.label34.TabIndex = 76;
+            this.label34.Text = "-";
+            this.label34.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
+            // 
+            // trackBar13
+            // 
+            this.trackBar13.LargeChange = 1;
+            this.trackBar13.Location = new System.Drawing.Point(14, 47);
+            this.trackBar13.Maximum = 81;
+            this.trackBar13.Minimum = 20;
+            this.trackBar13.Name = "trackBar13";
+            this.trackBar13.Size = new System.Drawing.Size(333, 42);
+            this.trackBar13.TabIndex = 1;
+            this.trackBar13.TickStyle = System.Windows.Forms.TickStyle.None;
+            this.trackBar13.Value = 20;
+            //
+            // tabControlUpdate
+            //
+            this.tabControlUpdate.Controls.Add(this.tabPageUpdate);
+            this.tabControlUpdate.Font = new System.Drawing.Font("Microsoft Sans Serif", 15.75F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(204)));
+            this.tabControlUpdate.Location = new System.Drawing.Point(243, 4);
+            this.tabControlUpdate.Name = "tabControlUpdate";
+            this.tabControlUpdate.SelectedIndex = 0;
+            this.tabControlUpdate.Size = new System.Drawing.Size(772, 454);
+            this.tabControlUpdate.TabIndex = 83;
+            // 
+            // tabPageUpdate
+            // 
+            this.tabPageUpdate.Controls.Add(this.textBoxUpdate);
+            this.tabPageUpdate.Controls.Add(this.labelTest3);
+            this.tabPageUpdate.Controls.Add(this.progressBarBoot);
+            this.tabPageUpdate.Controls.Add(this.labelTest2);
+            this.tabPageUpdate.Controls.Add(this.labelTest);
+            this.tabPageUpdate.Controls.Add(this.buttonSend);
+            this.tabPageUpdate.Controls.Add(this.buttonUpdateOpen);
+            this.tabPageUpdate.Location = new System.Drawing.Point(4, 34);
+            this.tabPageUpdate.Name = "tabPageUpdate";
+            this.tabPageUpdate.Padding = new System.Windows.Forms.Padding(3);
+            this.tabPageUpdate.Size = new System.Drawing.Size(764, 416);
+            this.tabPageUpdate.TabIndex = 0;
+            this.tabPageUpdate.Text = "Update";
+            this.tabPageUpdate.UseVisualStyleBackColor = true;
+            // 
+            // textBoxUpdate
+            // 
+            this.textBoxUpdate.ForeColor = System.Drawing.Color.Red;
+            this.textBoxUpdate.Location = new System.Drawing.Point(10, 286);
+            this.textBoxUpdate.Multiline = true;
+            this.textBoxUpdate.Name = "textBoxUpdate";
+            this.textBoxUpdate.Size = new System.Drawing.Size(326, 109);
+            this.textBoxUpdate.TabIndex = 90;
+            // 
+            // labelTest3
+            // 
+            this.labelTest3.AutoSize = true;
+            this.labelTest3.Font = new System.Drawing.Font("Microsoft Sans Serif", 27.75F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(204)));
+            this.labelTest3.ForeColor = System.Drawing.Color.Red;
+            this.labelTest3.Location = new System.Drawing.Point(499, 137);
+            this.labelTest3.Name = "labelTest3";
+            this.labelTest3.Size = new System.Drawing.Size(124, 42);
+            this.labelTest3.TabIndex = 89;
+            this.labelTest3.Text = "label1";
+            this.labelTest3.Visible = false;
+            // 
+            // progressBarBoot
+            // 
+            this.progressBarBoot.Location = new System.Drawing.Point(10, 222);
+            this.progressBarBoot.Maximum = 10000;
+            this.progressBarBoot.Name = "progressBarBoot";
+            this.progressBarBoot.Size = new System.Drawing.Size(326, 23);
+            this.progressBarBoot.TabIndex = 88;
+            // 
+            // labelTest2
+            // 
+            this.labelTest2.AutoSize = true;
+            this.labelTest2.Font = new System.Drawing.Font("Microsoft Sans Serif", 27.75F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(204)));
+            this.labelTest2.ForeColor = System.Drawing.Color.Red;
+            this.labelTest2.Location = new System.Drawing.Point(358, 137);
+            this.labelTest2.Name = "labelTest2";
+            this.labelTest2.Size = new System.Drawing.Size(124, 42);
+            this.labelTest2.TabIndex = 87;
+            this.labelTest2.Text = "label1";
+            this.labelTest2.Visible = false;
+            // 
+            // labelTest
+            // 
+            this.labelTest.AutoSize = true;
+            this.labelTest.Font = new System.Drawing.Font("Microsoft Sans Serif", 27.75F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(204)));
+            this.labelTest.ForeColor = System.Drawing.Color.Red;
+            this.labelTest.Location = new System.Drawing.Point(358, 73);
+            this.labelTest.Name = "labelTest";
+            this.labelTest.Size = new System.Drawing.Size(124, 42);
+            this.labelTest.TabIndex = 86;
+            this.labelTest.Text = "label1";
+            this.labelTest.Visible = false;
+            // 
+            // buttonSend
+            // 
+            this.buttonSend.Location = new System.Drawing.Point(10, 137);
+            this.buttonSend.Name = "buttonSend";
+            this.buttonSend.Size = new System.Drawing.Size(326, 38);
+            this.buttonSend.TabIndex = 85;
+            this.buttonSend.Text = "Send";
+            this.buttonSend.UseVisualStyleBackColor = true;
+            this.buttonSend.Visible = false;
+            this.buttonSend.Click += new System.EventHandler(this.buttonSend_Click);
+            // 
+            // buttonUpdateOpen
+            // 
+            this.buttonUpdateOpen.Location = new System.Drawing.Point(10, 73);
+            this.buttonUpdateOpen.Name = "buttonUpdateOpen";
+            this.buttonUpdateOpen.Size = new System.Drawing.Size(326, 38);
+            this.buttonUpdateOpen.TabIndex = 84;
+            this.buttonUpdateOpen.Text = "Open";
+            this.buttonUpdateOpen.UseVisualStyleBackColor = true;
+            this.buttonUpdateOpen.Click += new System.EventHandler(this.buttonUpdateOpen_Click);
+            //
+            // Form1
+            //
+            this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 13F);
+            this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
+            this.ClientSize = new System.Drawing.Size(1016, 741);
+            this.Controls.Add(this.groupBox3);
+            this.Controls.Add(this.groupBox2);
+            this.Controls.Add(this.groupBox1);
+            this.Controls.Add(this.tabControlConfig);
+            this.Controls.Add(this.tabControlDB);
+            this.Controls.Add(this.tabControlAdvance);
+            this.Controls.Add(this.tabControlTuning);
+            this.Controls.Add(this.tabControlDiagnostics);
+            this.Controls.Add(this.tabControlUpdate);
+            this.Name = "Form1";
+            this.Load += new System.EventHandler(this.Form1_Load);
+            this.Text = "Fuelwise Systems     Version 7.7";
+            this.groupBox1.ResumeLayout(false);
+            ((System.ComponentModel.ISupportInitialize)(this.pictureBoxLogo)).EndInit();
+            this.groupBox2.ResumeLayout(false);
+            this.groupBox2.PerformLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.pictureBoxLambda)).EndInit();
+            this.groupBox3.ResumeLayout(false);
+            this.groupBox3.PerformLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.pictureBoxComm)).EndInit();
+            this.groupBox10.ResumeLayout(false);
+            ((System.ComponentModel.ISupportInitialize)(this.trackBar1)).EndInit();
+            this.groupBoxCustomerData.ResumeLayout(false);
+            this.groupBoxCustomerData.PerformLayout();
+            this.groupBoxAutoData.ResumeLayout(false);
+            this.groupBoxAutoData.PerformLayout();
+            this.groupBox14.ResumeLayout(false);
+            this.groupBox14.PerformLayout();
+            this.groupBox5.ResumeLayout(false);
+            this.groupBox7.ResumeLayout(false);
+            this.groupBox9.ResumeLayout(false);
+            this.groupBox9.PerformLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.numericUpDownMaxPT)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.numericUpDownMinPT)).EndInit();
+            this.groupBox11.ResumeLayout(false);
+            ((System.ComponentModel.ISupportInitialize)(this.trackBarKoef)).EndInit();
+            this.groupBox13.ResumeLayout(false);
+            this.groupBox13.PerformLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.trackBarDwarm)).EndInit();
+            this.groupBox12.ResumeLayout(false);
+            this.groupBox12.PerformLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.trackBarDcold)).EndInit();
+            this.groupBox8.ResumeLayout(false);
+            this.groupBox8.PerformLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.trackBarPressSwitch)).EndInit();
+            this.groupBox6.ResumeLayout(false);
+            this.groupBox4.ResumeLayout(false);
+            this.groupBox4.PerformLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.trackBarTempSwitch)).EndInit();
+            this.groupBoxStartPulse.ResumeLayout(false);
+            this.groupBoxStartPulse.PerformLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.trackBarStartPulse)).EndInit();
+            this.groupBoxLevelReferences.ResumeLayout(false);
+            this.groupBoxLevelReferences.PerformLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.trackBarThreeFour)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.trackBarTwoFour)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.trackBarOneFour)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.trackBarReserve)).EndInit();
+            this.groupBoxTogether.ResumeLayout(false);
+            this.groupBoxTogether.PerformLayout();
+            this.groupBoxPPH.ResumeLayout(false);
+            ((System.ComponentModel.ISupportInitialize)(this.numericUpDownPPH)).EndInit();
+            this.groupBoxRPMGtoP.ResumeLayout(false);
+            this.groupBoxRPMGtoP.PerformLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.trackBarRPMGtoP)).EndInit();
+            this.groupBoxTimeCyl.ResumeLayout(false);
+            this.groupBoxTimeCyl.PerformLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.trackBarTimeCyl)).EndInit();
+            this.groupBoxRPMPtoG.ResumeLayout(false);
+            this.groupBoxRPMPtoG.PerformLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.trackBarRPMPtoG)).EndInit();
+            this.groupBoxMilSecPPH.ResumeLayout(false);
+            this.groupBoxMilSecPPH.PerformLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.trackBarMilSecPPH)).EndInit();
+            this.groupBoxSecPPH.ResumeLayout(false);
+            this.groupBoxSecPPH.PerformLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.trackBarSecPPH)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.dataGridView1)).EndInit();
+            this.tabControlConfig.ResumeLayout(false);
+            this.tabPageSetup.ResumeLayout(false);
+            this.tabPageSetup.PerformLayout();
+            this.groupBoxSLDelay.ResumeLayout(false);
+            this.groupBoxSLDelay.PerformLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.trackBarSLDelay)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.pictureBoxFourFour)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.pictureBoxBENZINLevel)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.pictureBoxOneFour)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.pictureBoxTwoFour)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.pictureBoxGASLevel)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.pictureBoxThreeFour)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.pictureBoxSwitch)).EndInit();
+            this.tabPageSwitchover.ResumeLayout(false);
+            this.tabControlTuning.ResumeLayout(false);
+            this.tabPageAT.ResumeLayout(false);
+            this.tabPageFT.ResumeLayout(false);
+            this.tabPageFT.PerformLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.pictureBoxGraph)).EndInit();
+            this.tabPageMAP.ResumeLayout(false);
+            this.tabPageMAP.PerformLayout();
+            this.tabControlDB.ResumeLayout(false);
+            this.tabPageDB.ResumeLayout(false);
+            this.tabControlDiagnostics.ResumeLayout(false);
+            this.tabPageDiag1.ResumeLayout(false);
+            this.groupBoxCounters.ResumeLayout(false);
+            this.tabPageDiag2.ResumeLayout(false);
+            this.tabPageDiag2.PerformLayout();
+            this.tabPageDiag3.ResumeLayout(false);
+            this.tabPageDiag3.PerformLayout();
+            this.tabControlAdvance.ResumeLayout(false);
+            this.tabPageA1.ResumeLayout(false);
+            this.groupBoxOpenGI.ResumeLayout(false);
+            this.groupBoxOpenGI.PerformLayout();
+            this.groupBoxSelfCleaning.ResumeLayout(false);
+            this.groupBoxSelfCleaning.PerformLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.trackBarSelfCleaning)).EndInit();
+            this.groupBoxIgnGAS.ResumeLayout(false);
+            this.groupBoxIgnGAS.PerformLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.trackBarIgnGAS)).EndInit();
+            this.groupBoxHtoS.ResumeLayout(false);
+            this.groupBoxHtoS.PerformLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.trackBarHtoS)).EndInit();
+            this.tabPageA2.ResumeLayout(false);
+            this.groupBoxMinGASTime.ResumeLayout(false);
+            this.groupBoxMinGASTime.PerformLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.trackBarMinGASTime)).EndInit();
+            this.tabPageA3.ResumeLayout(false);
+            this.groupBoxRPMGtoPIdle.ResumeLayout(false);
+            ((System.ComponentModel.ISupportInitialize)(this.trackBarRPMGtoPIdle)).EndInit();
+            this.groupBoxPWM.ResumeLayout(false);
+            this.groupBoxPWM.PerformLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.trackBarPWM)).EndInit();
+            this.groupBoxOverlap.ResumeLayout(false);
+            this.groupBoxOverlap.PerformLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.trackBarOverlap)).EndInit();
+            this.groupBox15.ResumeLayout(false);
+            this.groupBox15.PerformLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.trackBar2)).EndInit();
+            this.groupBox16.ResumeLayout(false);
+            this.groupBox16.PerformLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.trackBar3)).EndInit();
+            this.tabPage1.ResumeLayout(false);
+            this.tabPage1.PerformLayout();
+            this.groupBox17.ResumeLayout(false);
+            this.groupBox18.ResumeLayout(false);
+            this.groupBox18.PerformLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.trackBar4)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.trackBar5)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.trackBar6)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.trackBar7)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.pictureBox1)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.pictureBox2)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.pictureBox3)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.pictureBox4)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.pictureBox5)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.pictureBox6)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.pictureBox7)).EndInit();
+            this.tabPage2.ResumeLayout(false);
+            this.groupBox19.ResumeLayout(false);
+            this.groupBox19.PerformLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.trackBar8)).EndInit();
+            this.groupBox20.ResumeLayout(false);
+            this.groupBox20.PerformLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.trackBar9)).EndInit();
+            this.groupBox21.ResumeLayout(false);
+            this.groupBox21.PerformLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.trackBar10)).EndInit();
+            this.groupBox22.ResumeLayout(false);
+            this.groupBox22.PerformLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.trackBar11)).EndInit();
+            this.groupBox23.ResumeLayout(false);
+            this.groupBox23.PerformLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.trackBar12)).EndInit();
+            this.groupBox24.ResumeLayout(false);
+            this.groupBox24.PerformLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.trackBar13)).EndInit();
+            this.tabControlUpdate.ResumeLayout(false);
+            this.tabPageUpdate.ResumeLayout(false);
+            this.tabPageUpdate.PerformLayout();
+            this.ResumeLayout(false);
+
         }
+
+
+        private System.ComponentModel.IContainer components = null;
+
+        protected override void Dispose(bool disposing)
+        {
+            if (disposing && (components != null))
+            {
+                components.Dispose();
+            }
+            base.Dispose(disposing);
+        }
+
+        private System.Windows.Forms.GroupBox groupBox1;
+        private System.Windows.Forms.PictureBox pictureBoxLogo;
+        private System.Windows.Forms.Button buttonD3;
+        private System.Windows.Forms.Button buttonD2;
+        private System.Windows.Forms.Button buttonD1;
+        private System.Windows.Forms.Button buttonAdd3;
+        private System.Windows.Forms.Label labelUpdate;
+        private GaryPerkin.UserControls.Buttons.RoundButton roundButtonDefault;
+        private System.Windows.Forms.Button buttonCalibrate;
+        private System.Windows.Forms.Button buttonAdd2;
+        private System.Windows.Forms.Button buttonAdd1;
+        private System.Windows.Forms.Label labelDB;
+        private System.Windows.Forms.Label labelDiag;
+        private System.Windows.Forms.Button buttonMAP;
+        private System.Windows.Forms.Button buttonFinetuning;
+        private System.Windows.Forms.Button buttonAutotuning;
+        private System.Windows.Forms.Label labelTuning;
+        private System.Windows.Forms.Button buttonSwitchover;
+        private System.Windows.Forms.Button buttonSetup;
+        private System.Windows.Forms.Label labelConfig;
+        private System.Windows.Forms.Label labelAdv;
+        private System.Windows.Forms.CheckBox checkBoxRPM2;
+        private System.Windows.Forms.Label labelLambdaV;
+        private System.Windows.Forms.Label label20;
+        private System.Windows.Forms.Label label17;
+        private System.Windows.Forms.Label label18;
+        private System.Windows.Forms.Label labelRPM;
+        private System.Windows.Forms.Label labelBenzinInjTime;
+        private System.Windows.Forms.Label labelLPGInjTime;
+        private System.Windows.Forms.Label labelTempIzp;
+        private System.Windows.Forms.Label labelPB2;
+        private System.Windows.Forms.Label labelBatteryVoltage;
+        private System.Windows.Forms.Label labelPB1;
+        private System.Windows.Forms.Label labelPB3;
+        private System.Windows.Forms.Label labelTempReika;
+        private System.Windows.Forms.GroupBox groupBox2;
+        private System.Windows.Forms.Label labelLambda;
+        private System.Windows.Forms.Label label21;
+        private System.Windows.Forms.Label labelBatteryVoltageText;
+        private System.Windows.Forms.Label label19;
+        private System.Windows.Forms.Label label10;
+        private System.Windows.Forms.Label label3;
+        private System.Windows.Forms.PictureBox pictureBoxLambda;
+        private System.Windows.Forms.Label label2;
+        private System.Windows.Forms.GroupBox groupBox3;
+        private GaryPerkin.UserControls.Buttons.RoundButton roundButtonCOMLang;
+        private GaryPerkin.UserControls.Buttons.RoundButton roundButtonFGAS;
+        private GaryPerkin.UserControls.Buttons.RoundButton roundButtonPetrol;
+        private System.Windows.Forms.TextBox textBoxHV;
+        private GaryPerkin.UserControls.Buttons.RoundButton roundButtonGAS;
+        private System.Windows.Forms.PictureBox pictureBoxComm;
+        private System.Windows.Forms.TextBox textBoxSV;
+        private System.Windows.Forms.TextBox textBox7;
+        private System.Windows.Forms.TextBox textBox6;
+        private System.Windows.Forms.TextBox textBoxComm;
+        private System.Windows.Forms.Timer timer1;
+        private System.Windows.Forms.Button button1;
+        private System.Windows.Forms.GroupBox groupBox10;
+        private System.Windows.Forms.CheckedListBox checkedListBox2;
+        private System.Windows.Forms.TextBox textBox2;
+        private System.Windows.Forms.TrackBar trackBar1;
+        private System.Windows.Forms.Button button2;
+        private System.Windows.Forms.Button button3;
+        private System.Windows.Forms.Label label65;
+        private System.Windows.Forms.Button button4;
+        private System.Windows.Forms.CheckedListBox checkedListBox1;
+        private System.Windows.Forms.ToolTip toolTip2;
+        private System.Windows.Forms.OpenFileDialog openFileDialogAD;
+        private System.Windows.Forms.SaveFileDialog saveFileDialogAD;
+        private System.Windows.Forms.OpenFileDialog openFileDialogUECU;
+        private System.Windows.Forms.GroupBox groupBoxCustomerData;
+        private System.Windows.Forms.Button buttonLoadCD;
+        private System.Windows.Forms.Button buttonSaveCD;
+        private System.Windows.Forms.TextBox textBoxAddInfoC;
+        private System.Windows.Forms.TextBox textBoxKm;
+        private System.Windows.Forms.TextBox textBoxEngineNumber;
+        private System.Windows.Forms.TextBox textBoxCarNumber;
+        private System.Windows.Forms.TextBox textBoxCustomerName;
+        private System.Windows.Forms.Label labelInstDate;
+        private System.Windows.Forms.DateTimePicker dateTimePicker1;
+        private System.Windows.Forms.Label labelKm;
+        private System.Windows.Forms.Label labelEngineNumber;
+        private System.Windows.Forms.Label labelCarNumber;
+        private System.Windows.Forms.Label labelCustomerName;
+        private System.Windows.Forms.GroupBox groupBoxAutoData;
+        private System.Windows.Forms.TextBox textBoxAddInfoA;
+        private System.Windows.Forms.Button buttonLoadECU;
+        private System.Windows.Forms.TextBox textBoxEngineType;
+        private System.Windows.Forms.Button buttonLoadAD;
+        private System.Windows.Forms.TextBox textBoxModel;
+        private System.Windows.Forms.TextBox textBoxAutomobile;
+        private System.Windows.Forms.Button buttonSaveAD;
+        private System.Windows.Forms.ComboBox comboBoxNozzles;
+        private System.Windows.Forms.Label labelNozzles;
+        private System.Windows.Forms.Label labelAutomobile;
+        private System.Windows.Forms.Label labelModel;
+        private System.Windows.Forms.ComboBox comboBoxYear;
+        private System.Windows.Forms.Label labelYear;
+        private System.Windows.Forms.Label labelEngineType;
+        private System.Windows.Forms.ComboBox comboBoxReducer;
+        private System.Windows.Forms.ComboBox comboBoxRail;
+        private System.Windows.Forms.Label labelRail;
+        private System.Windows.Forms.Label labelReducer;
+        private System.Windows.Forms.CheckBox checkBoxFG;
+        private System.Windows.Forms.GroupBox groupBox14;
+        private System.Windows.Forms.Label labelTempECU;
+        private System.Windows.Forms.Label labelTempECU2;
+        private System.Windows.Forms.Label label_LowPr;
+        private System.Windows.Forms.Label labelSequence;
+        private System.Windows.Forms.GroupBox groupBox5;
+        private GaryPerkin.UserControls.Buttons.RoundButton roundButtonGASValve;
+        private System.Windows.Forms.Button buttonCalculateMAP;
+        private System.Windows.Forms.Button buttonSave;
+        private System.Windows.Forms.GroupBox groupBox7;
+        private System.Windows.Forms.CheckedListBox checkedListBox4;
+        private System.Windows.Forms.GroupBox groupBox9;
+        private System.Windows.Forms.Label labelMaxPetrolTime;
+        private System.Windows.Forms.Label labelMinPT;
+        private System.Windows.Forms.NumericUpDown numericUpDownMaxPT;
+        private System.Windows.Forms.NumericUpDown numericUpDownMinPT;
+        private System.Windows.Forms.Button buttonATNext;
+        private System.Windows.Forms.Label labelPTonG;
+        private System.Windows.Forms.Label labelPTonP;
+        private System.Windows.Forms.Button buttonSaveHT;
+        private System.Windows.Forms.Label labelNewPetrol;
+        private System.Windows.Forms.Label labelOldPetrol;
+        private System.Windows.Forms.CheckBox checkBoxHandTune;
+        private System.Windows.Forms.Label labelKoef;
+        private System.Windows.Forms.GroupBox groupBox11;
+        private System.Windows.Forms.CheckedListBox checkedListBox3;
+        private System.Windows.Forms.TextBox textBoxKoef;
+        private System.Windows.Forms.Button buttonKoefP;
+        private System.Windows.Forms.Button buttonKoefM;
+        private System.Windows.Forms.TrackBar trackBarKoef;
+        private System.Windows.Forms.Button buttonSave2;
+        private System.Windows.Forms.Label labelMaxPT;
+        private System.Windows.Forms.Button buttonSAutoTuning;
+        private System.Windows.Forms.GroupBox groupBox13;
+        private System.Windows.Forms.Button buttonDwarmM;
+        private System.Windows.Forms.Button buttonDwarmP;
+        private System.Windows.Forms.Label labelDwarm;
+        private System.Windows.Forms.TrackBar trackBarDwarm;
+        private System.Windows.Forms.GroupBox groupBox12;
+        private System.Windows.Forms.Button buttonDcoldM;
+        private System.Windows.Forms.Button buttonDcoldP;
+        private System.Windows.Forms.Label labelDcold;
+        private System.Windows.Forms.TrackBar trackBarDcold;
+        private System.Windows.Forms.GroupBox groupBox8;
+        private System.Windows.Forms.Button buttonPressPrM;
+        private System.Windows.Forms.Button buttonPressPrP;
+        private System.Windows.Forms.Label labelPressPr;
+        private System.Windows.Forms.TrackBar trackBarPressSwitch;
+        private System.Windows.Forms.GroupBox groupBox6;
+        private GaryPerkin.UserControls.Buttons.RoundButton buttonPressType;
+        private System.Windows.Forms.Label labelPressureSensor;
+        private System.Windows.Forms.ComboBox comboBoxPressureSensor;
+        private GaryPerkin.UserControls.Buttons.RoundButton roundButtonNozzlesCalc;
+        private System.Windows.Forms.Label labelSensorLevel;
+        private System.Windows.Forms.ComboBox comboBoxSensorLevel;
+        private System.Windows.Forms.Label labelLambdaType;
+        private System.Windows.Forms.ComboBox comboBoxTempS;
+        private System.Windows.Forms.Label labelTempSens;
+        private System.Windows.Forms.ComboBox comboBoxLambdaType;
+        private System.Windows.Forms.ComboBox comboBoxFuelType;
+        private System.Windows.Forms.Label labelFuelType;
+        private System.Windows.Forms.ComboBox comboBoxPower;
+        private System.Windows.Forms.Label labelPower;
+        private System.Windows.Forms.Label labelBrCyl;
+        private System.Windows.Forms.ComboBox comboBoxCyl;
+        private System.Windows.Forms.GroupBox groupBox4;
+        private System.Windows.Forms.Button buttonTempPrM;
+        private System.Windows.Forms.Button buttonTempPrP;
+        private System.Windows.Forms.Label labelTempPr;
+        private System.Windows.Forms.TrackBar trackBarTempSwitch;
+        private System.Windows.Forms.GroupBox groupBoxStartPulse;
+        private System.Windows.Forms.Button buttonStartPulseM;
+        private System.Windows.Forms.Button buttonStartPulseP;
+        private System.Windows.Forms.Label labelStartPulse;
+        private System.Windows.Forms.TrackBar trackBarStartPulse;
+        private System.Windows.Forms.Label labelCurrentLevelShow;
+        private System.Windows.Forms.GroupBox groupBoxLevelReferences;
+        private System.Windows.Forms.Label labelOneFourShow;
+        private System.Windows.Forms.Label labelTwoFourShow;
+        private System.Windows.Forms.Label labelThreeFourShow;
+        private System.Windows.Forms.Label labelReserveShow;
+        private System.Windows.Forms.TrackBar trackBarThreeFour;
+        private System.Windows.Forms.Label labelThreeFour;
+        private System.Windows.Forms.TrackBar trackBarTwoFour;
+        private System.Windows.Forms.Label labelTwoFour;
+        private System.Windows.Forms.TrackBar trackBarOneFour;
+        private System.Windows.Forms.Label labelOneFour;
+        private System.Windows.Forms.TrackBar trackBarReserve;
+        private System.Windows.Forms.Label labelReserve;
+        private System.Windows.Forms.GroupBox groupBoxTogether;
+        private System.Windows.Forms.CheckBox checkBoxTogether;
+        private System.Windows.Forms.GroupBox groupBoxPPH;
+        private System.Windows.Forms.NumericUpDown numericUpDownPPH;
+        private System.Windows.Forms.GroupBox groupBoxRPMGtoP;
+        private System.Windows.Forms.Button buttonRPMGtoPM;
+        private System.Windows.Forms.Button buttonRPMGtoPP;
+        private System.Windows.Forms.Label labelRPMGtoP;
+        private System.Windows.Forms.TrackBar trackBarRPMGtoP;
+        private System.Windows.Forms.Label labelCurrentLevel;
+        private System.Windows.Forms.GroupBox groupBoxTimeCyl;
+        private System.Windows.Forms.Button buttonTimeCylM;
+        private System.Windows.Forms.Button buttonTimeCylP;
+        private System.Windows.Forms.Label labelTimeCyl;
+        private System.Windows.Forms.TrackBar trackBarTimeCyl;
+        private System.Windows.Forms.GroupBox groupBoxRPMPtoG;
+        private System.Windows.Forms.Button buttonRPMPtoGM;
+        private System.Windows.Forms.Button buttonRPMPtoGP;
+        private System.Windows.Forms.Label labelRPMPtoG;
+        private System.Windows.Forms.TrackBar trackBarRPMPtoG;
+        private System.Windows.Forms.GroupBox groupBoxMilSecPPH;
+        private System.Windows.Forms.Button buttonMilSecPPHM;
+        private System.Windows.Forms.Button buttonMilSecPPHP;
+        private System.Windows.Forms.Label labelMilSecPPH;
+        private System.Windows.Forms.TrackBar trackBarMilSecPPH;
+        private System.Windows.Forms.GroupBox groupBoxSecPPH;
+        private System.Windows.Forms.Button buttonSecPPHM;
+        private System.Windows.Forms.Button buttonSecPPHP;
+        private System.Windows.Forms.Label labelSecPPH;
+        private System.Windows.Forms.TrackBar trackBarSecPPH;
+        private System.Windows.Forms.CheckBox checkBoxUseMAP;
+        private System.Windows.Forms.Button buttonRecordMAP;
+        private System.Windows.Forms.DataGridView dataGridView1;
+        private System.Windows.Forms.DataGridViewTextBoxColumn Column1;
+        private System.Windows.Forms.DataGridViewTextBoxColumn Column2;
+        private System.Windows.Forms.DataGridViewTextBoxColumn Column3;
+        private System.Windows.Forms.DataGridViewTextBoxColumn Column4;
+        private System.Windows.Forms.DataGridViewTextBoxColumn Column5;
+        private System.Windows.Forms.DataGridViewTextBoxColumn Column6;
+        private System.Windows.Forms.DataGridViewTextBoxColumn Column7;
+        private System.Windows.Forms.DataGridViewTextBoxColumn Column8;
+        private System.Windows.Forms.DataGridViewTextBoxColumn Column9;
+        private System.Windows.Forms.DataGridViewTextBoxColumn Column10;
+        private System.Windows.Forms.DataGridViewTextBoxColumn Column11;
+        private System.Windows.Forms.DataGridViewTextBoxColumn Column12;
+        private System.Windows.Forms.TabControl tabControlConfig;
+        private System.Windows.Forms.TabPage tabPageSetup;
+        private System.Windows.Forms.GroupBox groupBoxSLDelay;
+        private System.Windows.Forms.Button buttonSLDelayM;
+        private System.Windows.Forms.Button buttonSLDelayP;
+        private System.Windows.Forms.Label labelSLDelay;
+        private System.Windows.Forms.TrackBar trackBarSLDelay;
+        private GaryPerkin.UserControls.Buttons.RoundButton buttonSwitch;
+        private System.Windows.Forms.PictureBox pictureBoxFourFour;
+        private System.Windows.Forms.PictureBox pictureBoxBENZINLevel;
+        private System.Windows.Forms.PictureBox pictureBoxOneFour;
+        private System.Windows.Forms.PictureBox pictureBoxTwoFour;
+        private System.Windows.Forms.PictureBox pictureBoxGASLevel;
+        private System.Windows.Forms.PictureBox pictureBoxThreeFour;
+        private System.Windows.Forms.PictureBox pictureBoxSwitch;
+        private System.Windows.Forms.TabPage tabPageSwitchover;
+        private System.Windows.Forms.TabPage tabPage11;
+        private System.Windows.Forms.TabPage tabPage12;
+        private System.Windows.Forms.TabControl tabControlTuning;
+        private System.Windows.Forms.TabPage tabPageAT;
+        private System.Windows.Forms.TabPage tabPageFT;
+        private System.Windows.Forms.VScrollBar vScrollBar1;
+        private System.Windows.Forms.Button buttonM1loadM;
+        private System.Windows.Forms.Button buttonM2loadM;
+        private System.Windows.Forms.Button buttonLloadM;
+        private System.Windows.Forms.Button buttonSloadM;
+        private System.Windows.Forms.Button buttonLloadP;
+        private System.Windows.Forms.Button buttonM2loadP;
+        private System.Windows.Forms.Button buttonM1loadP;
+        private System.Windows.Forms.Button buttonSloadP;
+        private System.Windows.Forms.Label labelLong;
+        private System.Windows.Forms.Label labelShort;
+        private System.Windows.Forms.Label labelOBD_LTFT;
+        private System.Windows.Forms.Label labelOBD_STFT;
+        private System.Windows.Forms.PictureBox pictureBoxGraph;
+        private System.Windows.Forms.TabPage tabPageMAP;
+        private System.Windows.Forms.TabControl tabControlDB;
+        private System.Windows.Forms.TabPage tabPageDB;
+        private System.Windows.Forms.TabControl tabControlDiagnostics;
+        private System.Windows.Forms.TabPage tabPageDiag1;
+        private System.Windows.Forms.GroupBox groupBoxCounters;
+        private System.Windows.Forms.Label labelWTG;
+        private System.Windows.Forms.Button buttonEraseAllWTInj;
+        private System.Windows.Forms.Label labelWTP;
+        private System.Windows.Forms.Label labelBrInj;
+        private System.Windows.Forms.Label labelMinGasLS;
+        private System.Windows.Forms.Button buttonEraseWTInj;
+        private System.Windows.Forms.Label labelWTGVal;
+        private System.Windows.Forms.Label labelWTPVal;
+        private System.Windows.Forms.Label labelBrInjVal;
+        private System.Windows.Forms.Label labelMinGasLSVal;
+        private System.Windows.Forms.TabPage tabPageDiag2;
+        private GaryPerkin.UserControls.Buttons.RoundButton roundButtonOBD_CONNECT;
+        private System.Windows.Forms.Button buttonOBD_Test;
+        private System.Windows.Forms.Button buttonCLRVariant;
+        private System.Windows.Forms.TextBox textBoxOBD;
+        private System.Windows.Forms.Label labelOBDVariant;
+        private System.Windows.Forms.TabPage tabPageDiag3;
+        private GaryPerkin.UserControls.Buttons.RoundButton roundButtonOBD_CLEAR_ERS;
+        private GaryPerkin.UserControls.Buttons.RoundButton roundButtonOBD_READ_ERS;
+        private System.Windows.Forms.TextBox textBoxOBDErrorsDescription2;
+        private System.Windows.Forms.TextBox textBoxOBDErrorsDescription;
+        private System.Windows.Forms.ListBox listBoxOBDErrors;
+        private System.Windows.Forms.TabControl tabControlAdvance;
+        private System.Windows.Forms.TabPage tabPageA1;
+        private System.Windows.Forms.GroupBox groupBoxOpenGI;
+        private System.Windows.Forms.CheckBox checkBoxOpenGI;
+        private System.Windows.Forms.GroupBox groupBoxSelfCleaning;
+        private System.Windows.Forms.Button buttonSelfCleaningM;
+        private System.Windows.Forms.Button buttonSelfCleaningP;
+        private System.Windows.Forms.Label labelSelfCleaning;
+        private System.Windows.Forms.TrackBar trackBarSelfCleaning;
+        private System.Windows.Forms.GroupBox groupBoxIgnGAS;
+        private System.Windows.Forms.Button buttonIgnGASM;
+        private System.Windows.Forms.Button buttonIgnGASP;
+        private System.Windows.Forms.Label labelIgnGAS;
+        private System.Windows.Forms.TrackBar trackBarIgnGAS;
+        private System.Windows.Forms.GroupBox groupBoxHtoS;
+        private System.Windows.Forms.Button buttonHtoSM;
+        private System.Windows.Forms.Button buttonHtoSP;
+        private System.Windows.Forms.Label labelHtoS;
+        private System.Windows.Forms.TrackBar trackBarHtoS;
+        private System.Windows.Forms.TabPage tabPageA2;
+        private System.Windows.Forms.GroupBox groupBoxMinGASTime;
+        private System.Windows.Forms.Button buttonMinGASTimeM;
+        private System.Windows.Forms.Button buttonMinGASTimeP;
+        private System.Windows.Forms.Label labelMinGASTime;
+        private System.Windows.Forms.TrackBar trackBarMinGASTime;
+        private System.Windows.Forms.TabPage tabPageA3;
+        private System.Windows.Forms.GroupBox groupBoxRPMGtoPIdle;
+        private System.Windows.Forms.Button buttonRPMGtoPMIdle;
+        private System.Windows.Forms.Button buttonRPMGtoPPIdle;
+        private System.Windows.Forms.Label labelRPMGtoPIdle;
+        private System.Windows.Forms.TrackBar trackBarRPMGtoPIdle;
+        private System.Windows.Forms.GroupBox groupBoxPWM;
+        private System.Windows.Forms.Button buttonPWMM;
+        private System.Windows.Forms.Button buttonPWMP;
+        private System.Windows.Forms.Label labelPWM;
+        private System.Windows.Forms.TrackBar trackBarPWM;
+        private System.Windows.Forms.GroupBox groupBoxOverlap;
+        private System.Windows.Forms.Button buttonOverlapM;
+        private System.Windows.Forms.Button buttonOverlapP;
+        private System.Windows.Forms.Label labelOverlap;
+        private System.Windows.Forms.TrackBar trackBarOverlap;
+        private System.Windows.Forms.GroupBox groupBox15;
+        private System.Windows.Forms.Button button20;
+        private System.Windows.Forms.Button button21;
+        private System.Windows.Forms.Label label1;
+        private System.Windows.Forms.TrackBar trackBar2;
+        private System.Windows.Forms.GroupBox groupBox16;
+        private System.Windows.Forms.Button button22;
+        private System.Windows.Forms.Button button23;
+        private System.Windows.Forms.Label label4;
+        private System.Windows.Forms.TrackBar trackBar3;
+        private System.Windows.Forms.TabPage tabPage1;
+        private System.Windows.Forms.GroupBox groupBox17;
+        private GaryPerkin.UserControls.Buttons.RoundButton roundButton1;
+        private System.Windows.Forms.Label label5;
+        private System.Windows.Forms.ComboBox comboBox1;
+        private System.Windows.Forms.Label label6;
+        private System.Windows.Forms.ComboBox comboBox2;
+        private System.Windows.Forms.Label label7;
+        private System.Windows.Forms.ComboBox comboBox3;
+        private System.Windows.Forms.ComboBox comboBox4;
+        private System.Windows.Forms.Label label8;
+        private System.Windows.Forms.Label label9;
+        private System.Windows.Forms.Label label11;
+        private System.Windows.Forms.ComboBox comboBox5;
+        private System.Windows.Forms.ComboBox comboBox6;
+        private System.Windows.Forms.ComboBox comboBox7;
+        private System.Windows.Forms.Label label12;
+        private System.Windows.Forms.Label label13;
+        private System.Windows.Forms.ComboBox comboBox8;
+        private System.Windows.Forms.Label label14;
+        private System.Windows.Forms.GroupBox groupBox18;
+        private System.Windows.Forms.Label label15;
+        private System.Windows.Forms.Label label16;
+        private System.Windows.Forms.Label label22;
+        private System.Windows.Forms.Label label23;
+        private System.Windows.Forms.TrackBar trackBar4;
+        private System.Windows.Forms.Label label24;
+        private System.Windows.Forms.TrackBar trackBar5;
+        private System.Windows.Forms.Label label25;
+        private System.Windows.Forms.TrackBar trackBar6;
+        private System.Windows.Forms.Label label26;
+        private System.Windows.Forms.TrackBar trackBar7;
+        private System.Windows.Forms.Label label27;
+        private System.Windows.Forms.Label label28;
+        private GaryPerkin.UserControls.Buttons.RoundButton roundButton2;
+        private System.Windows.Forms.PictureBox pictureBox1;
+        private System.Windows.Forms.PictureBox pictureBox2;
+        private System.Windows.Forms.PictureBox pictureBox3;
+        private System.Windows.Forms.PictureBox pictureBox4;
+        private System.Windows.Forms.PictureBox pictureBox5;
+        private System.Windows.Forms.PictureBox pictureBox6;
+        private System.Windows.Forms.PictureBox pictureBox7;
+        private System.Windows.Forms.TabPage tabPage2;
+        private System.Windows.Forms.GroupBox groupBox19;
+        private System.Windows.Forms.Button button5;
+        private System.Windows.Forms.Button button6;
+        private System.Windows.Forms.Label label29;
+        private System.Windows.Forms.TrackBar trackBar8;
+        private System.Windows.Forms.GroupBox groupBox20;
+        private System.Windows.Forms.Button button7;
+        private System.Windows.Forms.Button button8;
+        private System.Windows.Forms.Label label30;
+        private System.Windows.Forms.TrackBar trackBar9;
+        private System.Windows.Forms.GroupBox groupBox21;
+        private System.Windows.Forms.Button button9;
+        private System.Windows.Forms.Button button10;
+        private System.Windows.Forms.Label label31;
+        private System.Windows.Forms.TrackBar trackBar10;
+        private System.Windows.Forms.GroupBox groupBox22;
+        private System.Windows.Forms.Button button11;
+        private System.Windows.Forms.Button button12;
+        private System.Windows.Forms.Label label32;
+        private System.Windows.Forms.TrackBar trackBar11;
+        private System.Windows.Forms.GroupBox groupBox23;
+        private System.Windows.Forms.Button button13;
+        private System.Windows.Forms.Button button14;
+        private System.Windows.Forms.Label label33;
+        private System.Windows.Forms.TrackBar trackBar12;
+        private System.Windows.Forms.GroupBox groupBox24;
+        private System.Windows.Forms.Button button15;
+        private System.Windows.Forms.Button button16;
+        private System.Windows.Forms.Label label34;
+        private System.Windows.Forms.TrackBar trackBar13;
+        private System.Windows.Forms.TabControl tabControlUpdate;
+        private System.Windows.Forms.TabPage tabPageUpdate;
+        private System.Windows.Forms.TextBox textBoxUpdate;
+        private System.Windows.Forms.Label labelTest3;
+        private System.Windows.Forms.ProgressBar progressBarBoot;
+        private System.Windows.Forms.Label labelTest2;
+        private System.Windows.Forms.Label labelTest;
+        private System.Windows.Forms.Button buttonSend;
+        private System.Windows.Forms.Button buttonUpdateOpen;
     }
 }
