@@ -60,8 +60,8 @@ namespace RenbeRo
 
 
                 // Parses every byte between ReadPtr and WritePtr. A frame split across two calls
-                // resumes in the same state, because rrr, CRCR, MSGLenght and rrr2 are kept
-                // between calls.
+                // resumes in the same state, because Rx_State, Rx_Checksum, MSGLenght and
+                // Rx_DataIndex are kept between calls.
                 while (ReadPtr != WritePtr)
                 {
                     RxBuf = RecBufWork[ReadPtr];
@@ -74,7 +74,7 @@ namespace RenbeRo
                         if (!FL_FSYN)
                         {
                             FL_FSYN = true;
-                            aa++;
+                            Rx_ByteCount++;
                             continue;
                         };
                         FL_FSYN = false;
@@ -86,8 +86,8 @@ namespace RenbeRo
                         // frame cut short by a new sync is thrown away.
                         if (FL_FSYN)
                         {
-                            rrr = 1;
-                            CRCR = 0;
+                            Rx_State = 1;
+                            Rx_Checksum = 0;
                             DataRdy = false;
                         };
                         FL_FSYN = false;
@@ -96,14 +96,14 @@ namespace RenbeRo
 
 
 
-                    // rrr is the parser state: 1 = command, 2 = length, 3 = data, 4 = checksum.
+                    // Rx_State is the parser state: 1 = command, 2 = length, 3 = data, 4 = checksum.
                     // Any other value is idle, and bytes are ignored until the next sync.
-                    switch (rrr)
+                    switch (Rx_State)
                     {
                         case 1:
                             Rx_Cmd = RxBuf;
-                            rrr++;
-                            CRCR += RxBuf;
+                            Rx_State++;
+                            Rx_Checksum += RxBuf;
 
 
                             break;
@@ -114,12 +114,12 @@ namespace RenbeRo
                             // present.
                             MSGLenght = RxBuf;
                             MSGLenght2 = RxBuf;
-                            rrr++;
+                            Rx_State++;
                             // A length of 0 skips the data state and goes straight to the checksum
                             // byte.
-                            if (MSGLenght == 0) rrr++;
-                            CRCR += RxBuf;
-                            rrr2 = 0;
+                            if (MSGLenght == 0) Rx_State++;
+                            Rx_Checksum += RxBuf;
+                            Rx_DataIndex = 0;
 
                             break;
 
@@ -127,23 +127,23 @@ namespace RenbeRo
 
                             // Data lands at RecBufData[0 .. length-1]. Bytes beyond the declared
                             // length in RecBufData are stale values from earlier frames.
-                            RecBufData[rrr2] = RxBuf;
+                            RecBufData[Rx_DataIndex] = RxBuf;
                             
-                            CRCR += RxBuf;
-                            rrr2++;
+                            Rx_Checksum += RxBuf;
+                            Rx_DataIndex++;
                             MSGLenght--;
-                            if (MSGLenght == 0) rrr++;
+                            if (MSGLenght == 0) Rx_State++;
                             break;
                         case 4:
                             // The checksum is the two's complement of the 8-bit sum of the
                             // command, length and data bytes. Example: cmd 0x84, length 0x01, data
                             // 0x02 sum to 0x87; ~0x87 = 0x78, +1 = 0x79, so the frame must end in
                             // 0x79.
-                            CRCR = (byte)~CRCR;
-                            CRCR++;
-                            if (CRCR == RxBuf) DataRdy = true; else DataRdy = false;
+                            Rx_Checksum = (byte)~Rx_Checksum;
+                            Rx_Checksum++;
+                            if (Rx_Checksum == RxBuf) DataRdy = true; else DataRdy = false;
                             // The frame ends here; bytes up to the next sync are ignored.
-                            rrr = 0;
+                            Rx_State = 0;
                             if (DataRdy)
                             {
                                 
@@ -3100,7 +3100,7 @@ namespace RenbeRo
 
                             break;
                         // An unknown state drops to idle until the next sync byte.
-                        default: rrr = 0; break;
+                        default: Rx_State = 0; break;
 
 
 
@@ -3108,7 +3108,7 @@ namespace RenbeRo
 
 
 
-                    aa ++ ;
+                    Rx_ByteCount++;
 
                 };
 
