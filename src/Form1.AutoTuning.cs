@@ -12,12 +12,12 @@ namespace RenbeRo
         int Alg_Timeout;
         int BenzinT_Old;
         byte Benzin_CK;
-        int Var25;
+        int RetriesAboveMax;
         float SumMinPetrolTime;
         int BrMinPetrolTime;
         float MinPetrolTime;
         float MaxPetrolTime;
-        // Petrol-time limits (ms) of the built curve.
+        // Limits (ms) of the gas times that the built curve gives.
         float LowRange = 2.0f;
         float HighRange = 12.0f;
         // Curve shapes from the tuned band upward: small, medium and large power per cylinder, and

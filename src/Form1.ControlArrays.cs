@@ -15,35 +15,35 @@ namespace RenbeRo
         {
             // The step is one fifth of the gap between bands 5 and 10, so bands 6..9 fill that
             // gap; e.g. 2.0 and 1.5 give a step of 0.1 and values 1.9, 1.82, 1.73, 1.6.
-            decimal sm = (this.numericUpDownArr[5].Value - this.numericUpDownArr[10].Value) / 5;
-            // Both branches are identical, and since sm carries the sign the same formula works
-            // whether the curve rises or falls.
+            decimal step = (this.numericUpDownArr[5].Value - this.numericUpDownArr[10].Value) / 5;
+            // Both branches are identical, and since step carries the sign the same formula
+            // works whether the curve rises or falls.
             if (this.numericUpDownArr[5].Value < this.numericUpDownArr[10].Value)
             {
-                this.numericUpDownArr[6].Value = this.numericUpDownArr[5].Value - 1 * sm * 1;
+                this.numericUpDownArr[6].Value = this.numericUpDownArr[5].Value - 1 * step * 1;
                 // The 0.9 factor on the two inner points keeps them nearer band 5 than a straight
                 // line would, giving a slight bulge.
-                this.numericUpDownArr[7].Value = this.numericUpDownArr[5].Value - 2 * sm * (decimal)0.9;
-                this.numericUpDownArr[8].Value = this.numericUpDownArr[5].Value - 3 * sm * (decimal)0.9;
-                this.numericUpDownArr[9].Value = this.numericUpDownArr[5].Value - 4 * sm * 1;
+                this.numericUpDownArr[7].Value = this.numericUpDownArr[5].Value - 2 * step * 0.9m;
+                this.numericUpDownArr[8].Value = this.numericUpDownArr[5].Value - 3 * step * 0.9m;
+                this.numericUpDownArr[9].Value = this.numericUpDownArr[5].Value - 4 * step * 1;
             }
             else
             {
-                this.numericUpDownArr[6].Value = this.numericUpDownArr[5].Value - 1 * sm * 1;
-                this.numericUpDownArr[7].Value = this.numericUpDownArr[5].Value - 2 * sm * (decimal)0.9;
-                this.numericUpDownArr[8].Value = this.numericUpDownArr[5].Value - 3 * sm * (decimal)0.9;
-                this.numericUpDownArr[9].Value = this.numericUpDownArr[5].Value - 4 * sm * 1;
+                this.numericUpDownArr[6].Value = this.numericUpDownArr[5].Value - 1 * step * 1;
+                this.numericUpDownArr[7].Value = this.numericUpDownArr[5].Value - 2 * step * 0.9m;
+                this.numericUpDownArr[8].Value = this.numericUpDownArr[5].Value - 3 * step * 0.9m;
+                this.numericUpDownArr[9].Value = this.numericUpDownArr[5].Value - 4 * step * 1;
             }
         }
 
         public void Dec_NUD(byte index)
         {
-            decimal incb1000 = (decimal)0.02;
+            decimal step = 0.02m;
             // Stepping stops at Minimum instead of going below, since setting Value under Minimum
             // throws; a value within one step of the floor snaps to it.
-            if (this.numericUpDownArr[index].Value > (this.numericUpDownArr[index].Minimum + incb1000))
+            if (this.numericUpDownArr[index].Value > (this.numericUpDownArr[index].Minimum + step))
             {
-                this.numericUpDownArr[index].Value += -incb1000;
+                this.numericUpDownArr[index].Value += -step;
             }
             else
             {
@@ -86,12 +86,12 @@ namespace RenbeRo
 
         public void Inc_NUD(byte index)
         {
-            decimal incb1000 = (decimal)0.02;
+            decimal step = 0.02m;
             // Mirror of Dec_NUD: a value within one 0.02 step of Maximum snaps to it instead of
             // overshooting and throwing.
-            if (this.numericUpDownArr[index].Value < (this.numericUpDownArr[index].Maximum - incb1000))
+            if (this.numericUpDownArr[index].Value < (this.numericUpDownArr[index].Maximum - step))
             {
-                this.numericUpDownArr[index].Value += incb1000;
+                this.numericUpDownArr[index].Value += step;
             }
             else
             {
@@ -162,7 +162,7 @@ namespace RenbeRo
                     delta = 2.5M - maxim;
                     // A zero shift means the curve already touches the limit, so the slider is
                     // pushed back to match the first band and cannot drift away from the data.
-                    if (delta == (decimal)0)
+                    if (delta == 0)
                     {
                         vScrollBar1.Value = 255 - this.akoefWork[0];
                     }
@@ -176,7 +176,7 @@ namespace RenbeRo
                 if ((minim - delta) < 1.0m)
                 {
                     delta = minim - 1.0m;
-                    if (delta == (decimal)0)
+                    if (delta == 0)
                     {
                         vScrollBar1.Value = 255 - this.akoefWork[0];
                     }
@@ -251,18 +251,18 @@ namespace RenbeRo
         {
             // The Tag holds the boxed control index set during setup; GetHashCode of a boxed int
             // returns that int.
-            byte state = (byte)((Button)sender).Tag.GetHashCode();
+            byte index = (byte)((Button)sender).Tag.GetHashCode();
             // XOR flips only the clicked cylinder's bit against the last state reported, so the
             // command toggles one cylinder and leaves the second status byte as it was.
-            Cmd0F[2] = (byte)(ST1Cyl_Old ^ (1 << state));
+            Cmd0F[2] = (byte)(ST1Cyl_Old ^ (1 << index));
             Cmd0F[3] = ST2Cyl_Old;
             TX_ISR(Cmd0F);
         }
 
         public void roundButtonArr_Click(Object sender, System.EventArgs e)
         {
-            byte state = (byte)((RoundButton)sender).Tag.GetHashCode();
-            Cmd0F[2] = (byte)(ST1Cyl_Old ^ (1 << state));
+            byte index = (byte)((RoundButton)sender).Tag.GetHashCode();
+            Cmd0F[2] = (byte)(ST1Cyl_Old ^ (1 << index));
             Cmd0F[3] = ST2Cyl_Old;
             TX_ISR(Cmd0F);
         }
@@ -270,11 +270,11 @@ namespace RenbeRo
         private void numericUpDownArr_ValueChanged(object sender, EventArgs e)
         {
             double temp;
-            byte state = (byte)((NumericUpDown)sender).Tag.GetHashCode();
+            byte index = (byte)((NumericUpDown)sender).Tag.GetHashCode();
             // Every edit updates the working code and the table for the current driving mode
             // first, so both stay in step before other modes are derived from it.
-            this.akoefWork[state] = OnetoHex(numericUpDownArr[state].Value);
-            this.akoefArr[this.DrivingMode, state] = this.akoefWork[state];
+            this.akoefWork[index] = OnetoHex(numericUpDownArr[index].Value);
+            this.akoefArr[this.DrivingMode, index] = this.akoefWork[index];
             if (FL_MustCalcKoef)
             {
                 switch (this.DrivingMode)
@@ -282,34 +282,34 @@ namespace RenbeRo
                     // Mode 1 serves as the base: mode 0 divides by ModeTable row 0 to get back to
                     // it, and mode 2 is then rebuilt from that base with row 1.
                     case 0:
-                        temp = (double)Math.Round((double)(this.akoefWork[state] / ModeTable[0, state]));
+                        temp = Math.Round(this.akoefWork[index] / ModeTable[0, index]);
                         // Codes are capped at 191 before the cast to byte, so an overflow cannot
                         // wrap to a small value.
                         if (temp > 191.0) temp = 191.0;
-                        this.akoefArr[1, state] = (byte)temp;
-                        temp = (double)Math.Round((double)(this.akoefArr[1, state] * ModeTable[1, state]));
+                        this.akoefArr[1, index] = (byte)temp;
+                        temp = Math.Round(this.akoefArr[1, index] * ModeTable[1, index]);
                         if (temp > 191.0) temp = 191.0;
-                        this.akoefArr[2, state] = (byte)temp;
+                        this.akoefArr[2, index] = (byte)temp;
                         break;
                     case 1:
                         // From mode 1 the other two modes are scaled directly from the edited
                         // code.
-                        temp = (double)Math.Round((double)(this.akoefWork[state] * ModeTable[0, state]));
+                        temp = Math.Round(this.akoefWork[index] * ModeTable[0, index]);
                         if (temp > 191.0) temp = 191.0;
-                        this.akoefArr[0, state] = (byte)temp;
-                        temp = (double)Math.Round((double)(this.akoefWork[state] * ModeTable[1, state]));
+                        this.akoefArr[0, index] = (byte)temp;
+                        temp = Math.Round(this.akoefWork[index] * ModeTable[1, index]);
                         if (temp > 191.0) temp = 191.0;
-                        this.akoefArr[2, state] = (byte)temp;
+                        this.akoefArr[2, index] = (byte)temp;
                         break;
                     case 2:
                         // Mode 2 is the reverse of mode 0: divide by row 1 to reach the base, then
                         // multiply by row 0.
-                        temp = (double)Math.Round((double)(this.akoefWork[state] / ModeTable[1, state]));
+                        temp = Math.Round(this.akoefWork[index] / ModeTable[1, index]);
                         if (temp > 191.0) temp = 191.0;
-                        this.akoefArr[1, state] = (byte)temp;
-                        temp = (double)Math.Round((double)(this.akoefArr[1, state] * ModeTable[0, state]));
+                        this.akoefArr[1, index] = (byte)temp;
+                        temp = Math.Round(this.akoefArr[1, index] * ModeTable[0, index]);
                         if (temp > 191.0) temp = 191.0;
-                        this.akoefArr[0, state] = (byte)temp;
+                        this.akoefArr[0, index] = (byte)temp;
                         break;
                     default:
                         break;
@@ -318,39 +318,39 @@ namespace RenbeRo
             if (FL_MustSendKoef)
             {
                 // Only the changed band is sent, as band index plus its new code.
-                Cmd14[2] = state;
-                Cmd14[3] = this.akoefWork[state];
+                Cmd14[2] = index;
+                Cmd14[3] = this.akoefWork[index];
                 TX_ISR(Cmd14);
             }
             for (int i = 0; i < 16; i++)
             {
                 // Bands are drawn 20 pixels apart starting at x=38, and y=255 minus the code, so
                 // larger corrections plot higher.
-                aptkoef[i].X = (float)(38 + i * 20);
-                aptkoef[i].Y = (float)(255 - this.akoefWork[i]);
+                aptkoef[i].X = 38 + i * 20;
+                aptkoef[i].Y = 255 - this.akoefWork[i];
             }
             // The blank background is reloaded on every change so old lines do not build up on the
             // image.
             this.pictureBoxGraph.Image.Dispose();
             this.pictureBoxGraph.Image = RenbeRo.Properties.Resources.Graph1;
-            Graphics graphics5 = Graphics.FromImage(this.pictureBoxGraph.Image);
-            graphics5.DrawLines(pen3, aptkoef);
-            graphics5.Dispose();
+            Graphics graphics = Graphics.FromImage(this.pictureBoxGraph.Image);
+            graphics.DrawLines(pen3, aptkoef);
+            graphics.Dispose();
             this.pictureBoxGraph.Refresh();
         }
 
         private void numericUpDownArr_GotFocus(object sender, System.EventArgs e)
         {
-            byte state = (byte)((NumericUpDown)sender).Tag.GetHashCode();
-            numericUpDownArr[state].BackColor = Color.Yellow;
-            numericUpDownArr[state].ForeColor = Color.Black;
+            byte index = (byte)((NumericUpDown)sender).Tag.GetHashCode();
+            numericUpDownArr[index].BackColor = Color.Yellow;
+            numericUpDownArr[index].ForeColor = Color.Black;
         }
 
         private void numericUpDownArr_LostFocus(object sender, System.EventArgs e)
         {
-            byte state = (byte)((NumericUpDown)sender).Tag.GetHashCode();
-            numericUpDownArr[state].BackColor = Color.Black;
-            numericUpDownArr[state].ForeColor = Color.Yellow;
+            byte index = (byte)((NumericUpDown)sender).Tag.GetHashCode();
+            numericUpDownArr[index].BackColor = Color.Black;
+            numericUpDownArr[index].ForeColor = Color.Yellow;
         }
         
         /// <summary>
@@ -399,49 +399,49 @@ namespace RenbeRo
                     }
                 }
             }
-            byte q = 0;
+            byte count = 0;
             // The command is rebuilt from the mask: each enabled readout takes the next slot,
             // holding its number plus one in the high nibble, and readout 8 also has bit 0 set.
             for (byte i = 0; i < 15; i++)
             {
                 if ((OBD_AV_SET_Mask & (1 << i)) != 0)
                 {
-                    q++;
-                    Cmd64[q + 4] = (byte)((i + 1) << 4);
+                    count++;
+                    Cmd64[count + 4] = (byte)((i + 1) << 4);
                     if (i == 8)
                     {
-                        Cmd64[q + 4] |= (byte)0x01;
+                        Cmd64[count + 4] |= 0x01;
                     }
                 }
             }
-            // The length bytes depend on how many readouts are on; with none enabled q is 0 and
-            // the lengths are 3 and 1.
-            Cmd64[1] = (byte)(q + 3);
-            Cmd64[3] = (byte)(q + 1);
+            // The length bytes depend on how many readouts are on; with none enabled count is 0
+            // and the lengths are 3 and 1.
+            Cmd64[1] = (byte)(count + 3);
+            Cmd64[3] = (byte)(count + 1);
             TX_ISR(Cmd64);
         }
 
         public void buttonArrOBD_Click(Object sender, System.EventArgs e)
         {
-            byte state = (byte)((Button)sender).Tag.GetHashCode();
+            byte index = (byte)((Button)sender).Tag.GetHashCode();
             // The bit is toggled first, and the branches below then read the new state and copy it
             // into every mask.
-            OBD_AV_SET_Mask ^= (ushort)(1 << state);
-            if ((OBD_AV_SET_Mask & (1 << state)) == 0)
+            OBD_AV_SET_Mask ^= (ushort)(1 << index);
+            if ((OBD_AV_SET_Mask & (1 << index)) == 0)
             {
-                buttonArrOBD[state].BackColor = Color.Red;
-                buttonArrOBD[state].Text = Languages[SelLang, 172];
-                labelArrOBDVal[state].Text = "N/A";
-                OBD_AV_SET_Mask &= (ushort)~(1 << state);
-                OBD_AV_SET_Mask_Old &= (ushort)~(1 << state);
-                Mask_OBD_config &= (ushort)~(1 << state);
-                Mask_OBD_config_W &= (ushort)~(1 << state);
-                if (state == 0)
+                buttonArrOBD[index].BackColor = Color.Red;
+                buttonArrOBD[index].Text = Languages[SelLang, 172];
+                labelArrOBDVal[index].Text = "N/A";
+                OBD_AV_SET_Mask &= (ushort)~(1 << index);
+                OBD_AV_SET_Mask_Old &= (ushort)~(1 << index);
+                Mask_OBD_config &= (ushort)~(1 << index);
+                Mask_OBD_config_W &= (ushort)~(1 << index);
+                if (index == 0)
                 {
                     labelOBD_STFT.Visible = false;
                     labelShort.Visible = false;
                 }
-                if (state == 1)
+                if (index == 1)
                 {
                     labelOBD_LTFT.Visible = false;
                     labelLong.Visible = false;
@@ -449,38 +449,38 @@ namespace RenbeRo
             }
             else
             {
-                buttonArrOBD[state].BackColor = Color.Green;
-                buttonArrOBD[state].Text = Languages[SelLang, 171];
-                OBD_AV_SET_Mask |= (ushort)(1 << state);
-                OBD_AV_SET_Mask_Old |= (ushort)(1 << state);
-                Mask_OBD_config |= (ushort)(1 << state);
-                Mask_OBD_config_W |= (ushort)(1 << state);
-                if (state == 0)
+                buttonArrOBD[index].BackColor = Color.Green;
+                buttonArrOBD[index].Text = Languages[SelLang, 171];
+                OBD_AV_SET_Mask |= (ushort)(1 << index);
+                OBD_AV_SET_Mask_Old |= (ushort)(1 << index);
+                Mask_OBD_config |= (ushort)(1 << index);
+                Mask_OBD_config_W |= (ushort)(1 << index);
+                if (index == 0)
                 {
                     labelOBD_STFT.Visible = true;
                     labelShort.Visible = true;
                 }
-                if (state == 1)
+                if (index == 1)
                 {
                     labelOBD_LTFT.Visible = true;
                     labelLong.Visible = true;
                 }
             }
-            byte q = 0;
+            byte count = 0;
             for (byte i = 0; i < 15; i++)
             {
                 if ((OBD_AV_SET_Mask & (1 << i)) != 0)
                 {
-                    q++;
-                    Cmd64[q + 4] = (byte)((i + 1) << 4);
+                    count++;
+                    Cmd64[count + 4] = (byte)((i + 1) << 4);
                     if (i == 8)
                     {
-                        Cmd64[q + 4] |= 0x01;
+                        Cmd64[count + 4] |= 0x01;
                     }
                 }
             }
-            Cmd64[1] = (byte)(q + 3);
-            Cmd64[3] = (byte)(q + 1);
+            Cmd64[1] = (byte)(count + 3);
+            Cmd64[3] = (byte)(count + 1);
             TX_ISR(Cmd64);
             Microsoft.Win32.Registry.CurrentUser.CreateSubKey(@"Software\RenbeRo").SetValue("OBD", (int)Mask_OBD_config_W);
         }
@@ -534,7 +534,7 @@ namespace RenbeRo
                 buttonArrOBD[i].UseVisualStyleBackColor = true;
                 buttonArrOBD[i].Click += new System.EventHandler(this.buttonArrOBD_Click);
                 // The Tag holds the index so the shared click handler knows which row was pressed.
-                buttonArrOBD[i].Tag = (object)i;
+                buttonArrOBD[i].Tag = i;
             }
             this.tabPageDiag2.Controls.AddRange(labelArrOBDVal);
             this.tabPageDiag2.Controls.AddRange(labelArrOBD);
@@ -569,7 +569,7 @@ namespace RenbeRo
                 roundButtonArr[i].UseVisualStyleBackColor = false;
 
                 roundButtonArr[i].Click += new System.EventHandler(this.roundButtonArr_Click);
-                roundButtonArr[i].Tag = (object)i;
+                roundButtonArr[i].Tag = i;
                 this.groupBox5.Controls.Add(roundButtonArr[i]);
             }
 
@@ -634,7 +634,7 @@ namespace RenbeRo
                 // The handler is attached before the Tag is set; this is fine because Value was
                 // assigned before either of them.
                 this.numericUpDownArr[i].ValueChanged += new System.EventHandler(this.numericUpDownArr_ValueChanged);
-                this.numericUpDownArr[i].Tag = (object)i;
+                this.numericUpDownArr[i].Tag = i;
                 this.numericUpDownArr[i].GotFocus += new System.EventHandler(this.numericUpDownArr_GotFocus);
                 this.numericUpDownArr[i].LostFocus += new System.EventHandler(this.numericUpDownArr_LostFocus);
             }
@@ -766,7 +766,7 @@ namespace RenbeRo
                 do
                 {
                     i -= 1;
-                    this.numericUpDownArr[i].Value = Math.Max(this.numericUpDownArr[i].Minimum, this.numericUpDownArr[i + 1].Value * (decimal)0.99);
+                    this.numericUpDownArr[i].Value = Math.Max(this.numericUpDownArr[i].Minimum, this.numericUpDownArr[i + 1].Value * 0.99m);
                 }
                 while (i != 0);
             }
@@ -775,22 +775,22 @@ namespace RenbeRo
         public void MakeMAPTable()
         {
             float temp;
-            float[,] MAPDefTab = new float[16, 12]{{(float)1.02,(float)1.02,(float)1.01,(float)1.01,(float)1.00,(float)1.00,(float)1.01,(float)1.01,(float)1.02,(float)1.02,(float)1.03,(float)1.03},
-                                                   {(float)1.02,(float)1.02,(float)1.01,(float)1.01,(float)1.00,(float)1.00,(float)1.01,(float)1.01,(float)1.02,(float)1.02,(float)1.03,(float)1.03},
-                                                   {(float)1.02,(float)1.02,(float)1.01,(float)1.01,(float)1.00,(float)1.00,(float)1.01,(float)1.01,(float)1.02,(float)1.02,(float)1.03,(float)1.03},
-                                                   {(float)1.02,(float)1.02,(float)1.01,(float)1.01,(float)1.00,(float)1.00,(float)1.01,(float)1.01,(float)1.02,(float)1.02,(float)1.03,(float)1.03},
-                                                   {(float)1.02,(float)1.02,(float)1.01,(float)1.01,(float)1.00,(float)1.00,(float)1.01,(float)1.01,(float)1.02,(float)1.02,(float)1.03,(float)1.03},
-                                                   {(float)1.02,(float)1.02,(float)1.01,(float)1.01,(float)1.00,(float)1.00,(float)1.01,(float)1.01,(float)1.02,(float)1.02,(float)1.03,(float)1.03},
-                                                   {(float)1.02,(float)1.02,(float)1.01,(float)1.01,(float)1.00,(float)1.00,(float)1.01,(float)1.01,(float)1.02,(float)1.02,(float)1.03,(float)1.03},
-                                                   {(float)1.02,(float)1.02,(float)1.01,(float)1.01,(float)1.00,(float)1.00,(float)1.01,(float)1.01,(float)1.02,(float)1.02,(float)1.03,(float)1.03},
-                                                   {(float)1.02,(float)1.02,(float)1.01,(float)1.01,(float)1.00,(float)1.00,(float)1.01,(float)1.01,(float)1.02,(float)1.02,(float)1.03,(float)1.03},
-                                                   {(float)1.02,(float)1.02,(float)1.01,(float)1.01,(float)1.00,(float)1.00,(float)1.01,(float)1.01,(float)1.02,(float)1.02,(float)1.03,(float)1.03},
-                                                   {(float)1.02,(float)1.02,(float)1.01,(float)1.01,(float)1.00,(float)1.00,(float)1.01,(float)1.01,(float)1.02,(float)1.02,(float)1.03,(float)1.03},
-                                                   {(float)1.02,(float)1.02,(float)1.01,(float)1.01,(float)1.00,(float)1.00,(float)1.01,(float)1.01,(float)1.02,(float)1.02,(float)1.03,(float)1.03},
-                                                   {(float)1.02,(float)1.02,(float)1.01,(float)1.01,(float)1.00,(float)1.00,(float)1.01,(float)1.01,(float)1.02,(float)1.02,(float)1.03,(float)1.03},
-                                                   {(float)1.02,(float)1.02,(float)1.01,(float)1.01,(float)1.00,(float)1.00,(float)1.01,(float)1.01,(float)1.02,(float)1.02,(float)1.03,(float)1.03},
-                                                   {(float)1.02,(float)1.02,(float)1.01,(float)1.01,(float)1.00,(float)1.00,(float)1.01,(float)1.01,(float)1.02,(float)1.02,(float)1.03,(float)1.03},
-                                                   {(float)1.02,(float)1.02,(float)1.01,(float)1.01,(float)1.00,(float)1.00,(float)1.01,(float)1.01,(float)1.02,(float)1.02,(float)1.03,(float)1.03}};
+            float[,] MAPDefTab = new float[16, 12]{{1.02f,1.02f,1.01f,1.01f,1.00f,1.00f,1.01f,1.01f,1.02f,1.02f,1.03f,1.03f},
+                                                   {1.02f,1.02f,1.01f,1.01f,1.00f,1.00f,1.01f,1.01f,1.02f,1.02f,1.03f,1.03f},
+                                                   {1.02f,1.02f,1.01f,1.01f,1.00f,1.00f,1.01f,1.01f,1.02f,1.02f,1.03f,1.03f},
+                                                   {1.02f,1.02f,1.01f,1.01f,1.00f,1.00f,1.01f,1.01f,1.02f,1.02f,1.03f,1.03f},
+                                                   {1.02f,1.02f,1.01f,1.01f,1.00f,1.00f,1.01f,1.01f,1.02f,1.02f,1.03f,1.03f},
+                                                   {1.02f,1.02f,1.01f,1.01f,1.00f,1.00f,1.01f,1.01f,1.02f,1.02f,1.03f,1.03f},
+                                                   {1.02f,1.02f,1.01f,1.01f,1.00f,1.00f,1.01f,1.01f,1.02f,1.02f,1.03f,1.03f},
+                                                   {1.02f,1.02f,1.01f,1.01f,1.00f,1.00f,1.01f,1.01f,1.02f,1.02f,1.03f,1.03f},
+                                                   {1.02f,1.02f,1.01f,1.01f,1.00f,1.00f,1.01f,1.01f,1.02f,1.02f,1.03f,1.03f},
+                                                   {1.02f,1.02f,1.01f,1.01f,1.00f,1.00f,1.01f,1.01f,1.02f,1.02f,1.03f,1.03f},
+                                                   {1.02f,1.02f,1.01f,1.01f,1.00f,1.00f,1.01f,1.01f,1.02f,1.02f,1.03f,1.03f},
+                                                   {1.02f,1.02f,1.01f,1.01f,1.00f,1.00f,1.01f,1.01f,1.02f,1.02f,1.03f,1.03f},
+                                                   {1.02f,1.02f,1.01f,1.01f,1.00f,1.00f,1.01f,1.01f,1.02f,1.02f,1.03f,1.03f},
+                                                   {1.02f,1.02f,1.01f,1.01f,1.00f,1.00f,1.01f,1.01f,1.02f,1.02f,1.03f,1.03f},
+                                                   {1.02f,1.02f,1.01f,1.01f,1.00f,1.00f,1.01f,1.01f,1.02f,1.02f,1.03f,1.03f},
+                                                   {1.02f,1.02f,1.01f,1.01f,1.00f,1.00f,1.01f,1.01f,1.02f,1.02f,1.03f,1.03f}};
             for (int i = 0; i < 16; i++)
             {
                 // Each band's factor is multiplied by a per-pressure-column factor to build a 16

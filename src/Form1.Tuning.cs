@@ -8,47 +8,47 @@ namespace RenbeRo
     {
         public void MakeCurve()
         {
-            int USERHPINT = PowerHP / BrCyl;
+            int hpPerCyl = PowerHP / BrCyl;
 
-            float coek = HextoOne(akoefWork[Benzin_CK]);
+            float koef = HextoOne(akoefWork[Benzin_CK]);
 
             byte curvenum = 0;
-            if (USERHPINT < 20) curvenum = 0;
-            if ((USERHPINT >= 20) & (USERHPINT <= 32)) curvenum = 1;
-            if (USERHPINT > 32) curvenum = 2;
+            if (hpPerCyl < 20) curvenum = 0;
+            if ((hpPerCyl >= 20) & (hpPerCyl <= 32)) curvenum = 1;
+            if (hpPerCyl > 32) curvenum = 2;
 
             if (checkBoxRPM2.CheckState == CheckState.Checked) curvenum = 3;
 
             switch (curvenum)
             {
                 case 0://S
-                    GetLine(STable, coek);
+                    GetLine(STable, koef);
                     break;
                 case 1://M
-                    GetLine(MTable, coek);
+                    GetLine(MTable, koef);
                     break;
                 case 2://L
-                    GetLine(LTable, coek);
+                    GetLine(LTable, koef);
                     break;
                 case 3://FG
-                    GetLine(FGTable, coek);
+                    GetLine(FGTable, koef);
                     break;
             }
             textBoxKoef.Text = "OK";
 
-            byte mkoek = (byte)(MaxPetrolTime / 0.8192f);
-            if (mkoek > 15) mkoek = 15;
-            float radT = MinPetrolTime * coek;
-            float vradT = MaxPetrolTime * HextoOne(akoefWork[mkoek]);
+            byte maxBand = (byte)(MaxPetrolTime / 0.8192f);
+            if (maxBand > 15) maxBand = 15;
+            float minGasTime = MinPetrolTime * koef;
+            float maxGasTime = MaxPetrolTime * HextoOne(akoefWork[maxBand]);
 
             if (checkBoxRPM2.CheckState == CheckState.Checked)
                 if (checkBoxFG.CheckState == CheckState.Unchecked)
-                    vradT = vradT * 2;
+                    maxGasTime = maxGasTime * 2;
 
-            if (radT < LowRange)
+            if (minGasTime < LowRange)
                 textBoxKoef.Text = Languages[SelLang, 42];
             else
-                if ((vradT > HighRange) & (radT > LowRange * 1.1f))
+                if ((maxGasTime > HighRange) & (minGasTime > LowRange * 1.1f))
                     textBoxKoef.Text = Languages[SelLang, 43];
         }
 
@@ -114,7 +114,7 @@ namespace RenbeRo
                     labelMaxPetrolTime.Text = labelBenzinInjTime.Text;
                 } break;
             case 4: textBoxKoef.Text = Languages[SelLang, 134];
-                Var25 = 2; 
+                RetriesAboveMax = 2; 
                 break;
             case 5:
                 if (Alg_Timeout == 20)
@@ -132,8 +132,8 @@ namespace RenbeRo
                         temp *= (decimal)HextoOne(akoefWork[Benzin_CK]);
                         if (temp > 2.5m)
                         {
-                            if (Var25 == 0) { temp = 2.5m; }
-                            else { Var25--; temp = 1.4m; }
+                            if (RetriesAboveMax == 0) { temp = 2.5m; }
+                            else { RetriesAboveMax--; temp = 1.4m; }
                         }
                         if (temp < 1) temp = 1;
                         akoefWork[Benzin_CK] = OnetoHex(temp);
