@@ -23,10 +23,10 @@ namespace RenbeRo
                 else comboBoxCylCalc.SelectedIndex = 1;
             if (Form1.CBR_SI >= 0) comboBoxReducerCalc.SelectedIndex = Form1.CBR_SI;//тип редуктора в форму
                 else comboBoxReducerCalc.SelectedIndex = 0;
-            byte[] od1 = new byte[5] {60, 80, 120, 180, 220};//мощность
+            byte[] powers = new byte[5] {60, 80, 120, 180, 220};//мощность
             // Preset powers in HP, indexed by Form1.CBP_SI; each must lie within the trackbar's
             // 50–300 range.
-            if (Form1.CBP_SI >= 0) this.trackBarPowerCalc.Value = od1[Form1.CBP_SI];
+            if (Form1.CBP_SI >= 0) this.trackBarPowerCalc.Value = powers[Form1.CBP_SI];
                 else this.trackBarPowerCalc.Value = 100;
             if (Form1.FL_RPM2) this.checkBoxRPM2Calc.CheckState = CheckState.Checked;//признак RPM/2
                 else this.checkBoxRPM2Calc.CheckState = CheckState.Unchecked;
@@ -43,9 +43,9 @@ namespace RenbeRo
         private void comboBoxCylCalc_SelectedIndexChanged(object sender, EventArgs e)//количество цилиндров
         {
             // Must follow the order of the comboBoxCylCalc items.
-            byte[] od1 = new byte[5] { 3, 4, 5, 6, 8 };
+            byte[] cylinders = new byte[5] { 3, 4, 5, 6, 8 };
             if (this.comboBoxCylCalc.SelectedIndex >= 0)
-                BrCylCalc = od1[this.comboBoxCylCalc.SelectedIndex];
+                BrCylCalc = cylinders[this.comboBoxCylCalc.SelectedIndex];
         }
 
         private void trackBarPowerCalc_ValueChanged(object sender, EventArgs e)//мощность
@@ -88,30 +88,30 @@ namespace RenbeRo
         {
             // Default pressures in hundredths of a bar, in the same order as the reducer combo
             // items.
-            int[] od1 = new int[4] { 120, 170, 150, 150 };
+            int[] pressures = new int[4] { 120, 170, 150, 150 };
             if (this.comboBoxReducerCalc.SelectedIndex >= 0)
-                this.trackBarReducerCalc.Value = od1[this.comboBoxReducerCalc.SelectedIndex];
+                this.trackBarReducerCalc.Value = pressures[this.comboBoxReducerCalc.SelectedIndex];
         }
 
         private void buttonCalculate_Click(object sender, EventArgs e)//расчет
         {
-            float[] b1 = new float[9] { 15f, 20f, 25f, 30f, 35f, 40f, 45f, 50f, 200f };//мощность одного цилиндра
-            float[] a1 = new float[9] { 1.4f, 1.6f, 1.8f, 2.0f, 2.2f, 2.4f, 2.6f, 2.8f, 3.0f };//базовое значение сопла
+            float[] cylinderPowers = new float[9] { 15f, 20f, 25f, 30f, 35f, 40f, 45f, 50f, 200f };//мощность одного цилиндра
+            float[] baseNozzles = new float[9] { 1.4f, 1.6f, 1.8f, 2.0f, 2.2f, 2.4f, 2.6f, 2.8f, 3.0f };//базовое значение сопла
             // Integer division: 150 HP on 4 cylinders gives 37.
             PowerCylCalc = (ushort)(PowerCalc / BrCylCalc);//мощность на один цилиндр
             // The loop takes the first band whose limit reaches the per-cylinder power; the 200
             // entry bounds it, as 300/3 is 100. 37 picks 40, base 2.4 mm.
-            float il1 = 0f, il2 = 0f; byte i1 = 0;
-            while (PowerCylCalc > b1[i1]) i1 += 1;
-            il1 = a1[i1];
+            float nozzle = 0f, correction = 0f; byte band = 0;
+            while (PowerCylCalc > cylinderPowers[band]) band += 1;
+            nozzle = baseNozzles[band];
             // 1.50 bar adds nothing; 1.20 bar adds 0.30 × 0.67 = 0.201, so 2.4 becomes 2.6 after
             // rounding.
-            il2 = (150 - trackBarReducerCalc.Value) / 100f;//прибавка к соплу, поправка на тип редуктора
-            il2 *= 0.67f; il1 += il2;
-            il1 = (float)Math.Round((double)il1, 1);
+            correction = (150 - trackBarReducerCalc.Value) / 100f;//прибавка к соплу, поправка на тип редуктора
+            correction *= 0.67f; nozzle += correction;
+            nozzle = (float)Math.Round(nozzle, 1);
             // Applied after rounding, and only for RPM/2 without Full Group.
-            if (checkBoxRPM2Calc.CheckState == CheckState.Checked && checkBoxFGCalc.CheckState == CheckState.Unchecked) il1 -= 0.2f;
-            textBoxCalc.Text = Form1.Languages[Form1.SelLang, 140] + Convert.ToString(il1) + " mm";
+            if (checkBoxRPM2Calc.CheckState == CheckState.Checked && checkBoxFGCalc.CheckState == CheckState.Unchecked) nozzle -= 0.2f;
+            textBoxCalc.Text = Form1.Languages[Form1.SelLang, 140] + Convert.ToString(nozzle) + " mm";
         }
     }
 }
