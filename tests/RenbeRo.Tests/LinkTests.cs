@@ -9,7 +9,7 @@ namespace RenbeRo.Tests
     {
         static string Text(Harness h, string name) { return h.Get<Control>(name).Text; }
 
-        // Link job: the stand-in answers the connect chain (settings block, versions), the lamp
+        // The link: the stand-in answers the connect chain (settings block, versions), the lamp
         // turns green; pulled, the link is lost at Cnt_Comm 40; restarted, it reconnects; the same
         // after a wrong port and the right one again. Closing the window stops timer1.
         // Manual control through the ECU's replies: GAS then Petrol move the fuel lamps.
@@ -57,7 +57,7 @@ namespace RenbeRo.Tests
             }
         }
 
-        // Live-data job: every field of a 0x84 frame reaches its display.
+        // Live data: every field of a 0x84 frame reaches its display.
         [Fact]
         public void LiveDataFrameShows()
         {

@@ -206,8 +206,8 @@ namespace RenbeRo.Tests
             }
         }
 
-        // Done as the issue puts it: the program shows what the stand-in holds, and after a change
-        // and a new start of the program the pages show the new value read back from the ECU.
+        // The program shows what the stand-in holds, and after a change and a new start of the
+        // program the pages show the new value read back from the ECU.
         [Fact]
         public void ChangesAreKeptByTheEcu()
         {

@@ -22,7 +22,7 @@ namespace RenbeRo.Tests
         // The coefficients the stand-in holds are shown after connect; a change of a band goes to
         // the ECU and redraws the curve; on the next read the ECU returns the new value.
         [Fact]
-        public void FineTuningJob()
+        public void FineTuning()
         {
             using (Harness h = new Harness())
             {
@@ -69,7 +69,7 @@ namespace RenbeRo.Tests
         // for again), an edited cell goes back in the 0x8E chain up to MaxSelColumn, Calculate
         // MAP writes through the 0x8F chain, and Use MAP follows 0x90 without echoing it.
         [Fact]
-        public void MapJob()
+        public void MapTable()
         {
             using (Harness h = new Harness())
             {
@@ -176,7 +176,7 @@ namespace RenbeRo.Tests
         // engine, started in Sport, ends with "OK", its coefficient, the curve, the MAP table and
         // Normal, which the stand-in then holds.
         [Fact]
-        public void AutoTuningJob()
+        public void AutoTuning()
         {
             using (Harness h = new Harness())
             {

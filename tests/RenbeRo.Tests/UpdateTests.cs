@@ -62,7 +62,7 @@ namespace RenbeRo.Tests
             return cmds;
         }
 
-        // The whole job on the stand-in: written with the bar moving, read back, verified, and the
+        // The whole update on the stand-in: written with the bar moving, read back, verified, and the
         // link set up again after the end.
         [Fact]
         public void UpdateIsWrittenVerifiedAndLinkComesBack()
