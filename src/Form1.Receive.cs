@@ -245,13 +245,14 @@ namespace RenbeRo
 
 
 
-                                        UInt16 Ubk_old;
-                                        Ubk_old = RecBufData[4];
-                                        int Ubk;
-                                        Ubk = RecBufData[4];
+                                        UInt16 LambdaPlot;
+                                        LambdaPlot = RecBufData[4];
+                                        int LambdaOffset;
+                                        LambdaOffset = RecBufData[4];
                                         // Maps the raw lambda byte to a 0..255 plot height
-                                        // according to the selected probe type. Ubk_old keeps the
-                                        // raw value for types 1 and 2. Ubk is only used by type 3.
+                                        // according to the selected probe type. LambdaPlot keeps
+                                        // the raw value for types 1 and 2. LambdaOffset is only
+                                        // used by type 3.
                                         switch (comboBoxLambdaType.SelectedIndex) 
                                         {
                                             case 0: 
@@ -259,9 +260,9 @@ namespace RenbeRo
 
                                                     // ×6.25 then clamped. Example: raw 40 → 250; raw 41
                                                     // → 256 → 255.
-                                                    Ubk_old = (UInt16)(Ubk_old * 6.25f);
+                                                    LambdaPlot = (UInt16)(LambdaPlot * 6.25f);
 
-                                                    if (Ubk_old > 255) Ubk_old = 255;
+                                                    if (LambdaPlot > 255) LambdaPlot = 255;
                                                     
 
                                                     break;
@@ -278,7 +279,7 @@ namespace RenbeRo
                                                 {
                                                     
                                                     // Inverts the scale, so a high raw value plots low.
-                                                    Ubk_old = (UInt16)(255 - Ubk_old);
+                                                    LambdaPlot = (UInt16)(255 - LambdaPlot);
 
                                                    
 
@@ -289,14 +290,14 @@ namespace RenbeRo
                                                     // Offset by 41 before scaling, clamped to 0..255.
                                                     // Example: raw 81 → (81-41)×6.25 = 250; raw 30 →
                                                     // negative → 0.
-                                                    Ubk = (int)((Ubk_old - 41f) * 6.25f);
+                                                    LambdaOffset = (int)((LambdaPlot - 41f) * 6.25f);
                                                     
 
-                                                    if (Ubk < 0) Ubk = 0;
-                                                    if (Ubk > 255) Ubk = 255;
+                                                    if (LambdaOffset < 0) LambdaOffset = 0;
+                                                    if (LambdaOffset > 255) LambdaOffset = 255;
                                                     
 
-                                                    Ubk_old = (UInt16)Ubk;
+                                                    LambdaPlot = (UInt16)LambdaOffset;
 
                                                     break;
                                                 }
@@ -304,7 +305,7 @@ namespace RenbeRo
                                                 {
 
                                                     // Type 4 always plots a flat line at the bottom.
-                                                    Ubk_old = 0;
+                                                    LambdaPlot = 0;
 
 
                                                     break;
@@ -313,7 +314,7 @@ namespace RenbeRo
 
                                         // Scales 0..255 down to 0..153 pixels for the lambda
                                         // graph.
-                                        Ubk_old = (UInt16)((float)Ubk_old * 0.6f);
+                                        LambdaPlot = (UInt16)(LambdaPlot * 0.6f);
 
                                         LXn++;
                                         // When the trace passes the right edge, X restarts at 0
@@ -327,7 +328,7 @@ namespace RenbeRo
                                             pictureBoxLambda.Image = Properties.Resources.Lambda;    
                                             
                                         };
-                                        LYn = (int)Ubk_old;
+                                        LYn = LambdaPlot;
                                         // Kept at 1 or more so a zero reading is drawn one pixel
                                         // above the bottom edge, not on it.
                                         if (LYn == 0) LYn = 1;
@@ -487,11 +488,12 @@ namespace RenbeRo
                                         {
 
                                             // Bit 0 set, bit 1 clear: still petrol, with the gas
-                                            // lamp blinking on bit 2 of br1 (switching over).
+                                            // lamp blinking on bit 2 of BlinkCount (switching
+                                            // over).
                                             if ((RecBufData[6] & 0x02) == 0) 
                                             {
                                                 roundButtonPetrol.BackColor = System.Drawing.Color.Red;
-                                                if ((br1 & 0x04) ==0)
+                                                if ((BlinkCount & 0x04) ==0)
                                                 {
                                                     roundButtonGAS.BackColor = SystemColors.Control;
                                                 }
@@ -826,8 +828,8 @@ namespace RenbeRo
                                         {
                                        
                                             // The low three bits give a level of 0..5 lamps. Level
-                                            // 1 blinks the first lamp on bit 2 of br1. Values 6
-                                            // and 7 leave the lamps as they were.
+                                            // 1 blinks the first lamp on bit 2 of BlinkCount.
+                                            // Values 6 and 7 leave the lamps as they were.
                                             CntT = (byte)(RecBufData[18] & 0x07);
 
                                             switch (CntT)
@@ -843,7 +845,7 @@ namespace RenbeRo
                                                     }
                                                 case 1:
                                                     {
-                                                        if ((br1 & 0x04) == 0) 
+                                                        if ((BlinkCount & 0x04) == 0) 
                                                         {
                                                             pictureBoxOneFour.Image = Properties.Resources.Yellow_Offs;
                                                         }
@@ -936,7 +938,7 @@ namespace RenbeRo
                                                     }
                                                 case 3:
                                                     {
-                                                        if ((br1 & 0x04) == 0)
+                                                        if ((BlinkCount & 0x04) == 0)
                                                         {
                                                             pictureBoxGASLevel.Image = Properties.Resources.Green_Offs;
                                                         }
@@ -963,7 +965,7 @@ namespace RenbeRo
                                         {
                                             
                                             labelBatteryVoltage.Text = Convert.ToString(Math.Round((RecBufData[19] * Multiplier), 1)) + "V";
-                                            MultiplierB = (byte)RecBufData[19];
+                                            MultiplierB = RecBufData[19];
                                         }else labelBatteryVoltage.Text = "-";
 
 
@@ -2348,10 +2350,10 @@ namespace RenbeRo
 
 
 
-                                        TempByte2 = Code2;
+                                        CodingKey = Code2;
 
-                                        ReplayAddress = (ushort)(DecodingByte(RecBufData[0]) * 256);
-                                        ReplayAddress += DecodingByte(RecBufData[1]);
+                                        ReplyAddress = (ushort)(DecodingByte(RecBufData[0]) * 256);
+                                        ReplyAddress += DecodingByte(RecBufData[1]);
 
 
 
@@ -2381,7 +2383,7 @@ namespace RenbeRo
                                         }
                                         else
                                         {
-                                            if (ReplayAddress == CurPtr + 2048)
+                                            if (ReplyAddress == CurPtr + 2048)
                                             {
 
                                                 CurPtr += 64;
@@ -2412,13 +2414,13 @@ namespace RenbeRo
 
                                         CounterBootV = 0;
 
-                                        TempByte2 = Code2;
+                                        CodingKey = Code2;
 
 
 
 
-                                        ReplayAddressV = (ushort)(DecodingByte(RecBufData[0]) * 256);
-                                        ReplayAddressV += DecodingByte(RecBufData[1]);
+                                        ReplyAddressV = (ushort)(DecodingByte(RecBufData[0]) * 256);
+                                        ReplyAddressV += DecodingByte(RecBufData[1]);
 
 
 
@@ -2445,8 +2447,7 @@ namespace RenbeRo
                                         // result shown. Cmd74 then ends the session either way.
                                         if (CurPtrV + 63 >= EndPtr)
                                         {
-                                            bool TempBool = CompareArr();
-                                            if (TempBool)
+                                            if (CompareArr())
                                             {
 
                                                 textBoxUpdate.Text = Languages[SelLang, 146];
@@ -2462,7 +2463,7 @@ namespace RenbeRo
                                         {
                                             // As in the upload, only a reply for the expected
                                             // address moves the read-back on.
-                                            if (ReplayAddressV == CurPtrV + 2048)
+                                            if (ReplyAddressV == CurPtrV + 2048)
                                             {
                                                 CurPtrV += 64;
                                                 CounterBootV = 4;
@@ -2523,7 +2524,7 @@ namespace RenbeRo
 
                                             //Прочитали q устройства , высчитали q файла
                                             
-                                            if (RecBufData[1] != brarr_Temp[LenghtArr_Temp - 16 + 4]) 
+                                            if (RecBufData[1] != FirmwareFile[FirmwareFileLength - 16 + 4]) 
                                             {
 
                                                 textBoxUpdate.Text = Languages[SelLang, 148];
@@ -2535,8 +2536,8 @@ namespace RenbeRo
                                             else
                                             {
 
-                                                byte TempByte1 = RecBufData[0];
-                                                byte TempByte3 = RecBufData[0];
+                                                byte Key = RecBufData[0];
+                                                byte KeyStep = RecBufData[0];
 
                                                 uint CRCCheckSum = 0;
                                                 uint CRCCheckSumOld = 0;
@@ -2546,11 +2547,11 @@ namespace RenbeRo
                                                 // using a running key seeded from reply byte 0. The
                                                 // 8-bit sum of the decoded bytes is added up as it
                                                 // goes.
-                                                for (i = 0; i < LenghtArr_Temp - 16; i++)
+                                                for (i = 0; i < FirmwareFileLength - 16; i++)
                                                 {
-                                                    brarr[i] = (byte)((brarr_Temp[i] ^ 0xAA) - (byte)TempByte1);
-                                                    TempByte1 += TempByte3;
-                                                    CRCCheckSum += brarr[i];
+                                                    FirmwareImage[i] = (byte)((FirmwareFile[i] ^ 0xAA) - Key);
+                                                    Key += KeyStep;
+                                                    CRCCheckSum += FirmwareImage[i];
                                                     
                                                 };
 
@@ -2565,13 +2566,13 @@ namespace RenbeRo
 
 
 
-                                                CRCCheckSumOld = brarr_Temp[LenghtArr_Temp - 16 + 3] * 0x1000000u;
+                                                CRCCheckSumOld = FirmwareFile[FirmwareFileLength - 16 + 3] * 0x1000000u;
 
-                                                CRCCheckSumOld += brarr_Temp[LenghtArr_Temp - 16 + 2] * 0x10000u;
+                                                CRCCheckSumOld += FirmwareFile[FirmwareFileLength - 16 + 2] * 0x10000u;
 
-                                                CRCCheckSumOld += brarr_Temp[LenghtArr_Temp - 16 + 1] * 0x100u;
+                                                CRCCheckSumOld += FirmwareFile[FirmwareFileLength - 16 + 1] * 0x100u;
 
-                                                CRCCheckSumOld += brarr_Temp[LenghtArr_Temp - 16];
+                                                CRCCheckSumOld += FirmwareFile[FirmwareFileLength - 16];
 
 
 
@@ -2595,14 +2596,14 @@ namespace RenbeRo
                                                     // EndPtr is the last index of the decoded body.
                                                     // Example: a 1040-byte file leaves 1024 bytes, so
                                                     // EndPtr = 1023.
-                                                    EndPtr = LenghtArr_Temp - 17;
+                                                    EndPtr = FirmwareFileLength - 17;
 
 
                                                     // Two 0x55 bytes are appended. The image is then
                                                     // summed as big-endian 16-bit words, and the
                                                     // complement replaces those two bytes.
-                                                    brarr[EndPtr + 1] = 0x55;
-                                                    brarr[EndPtr + 2] = 0x55;
+                                                    FirmwareImage[EndPtr + 1] = 0x55;
+                                                    FirmwareImage[EndPtr + 2] = 0x55;
 
                                                     EndPtr += 2;
 
@@ -2614,9 +2615,9 @@ namespace RenbeRo
                                                     {
                                                         if ((i % 2) == 0)
                                                         {
-                                                            CRCBoot += brarr[i+1];
+                                                            CRCBoot += FirmwareImage[i+1];
                                                             
-                                                            CRCBoot += (ushort)((byte)brarr[i] * 0x100);
+                                                            CRCBoot += (ushort)(FirmwareImage[i] * 0x100);
                                                         };
                                                     };
 
@@ -2624,9 +2625,9 @@ namespace RenbeRo
 
                                                     CRCBoot = (ushort)~CRCBoot;
 
-                                                    brarr[EndPtr + 1] = (byte)(CRCBoot / 0x100);
+                                                    FirmwareImage[EndPtr + 1] = (byte)(CRCBoot / 0x100);
                                                     
-                                                    brarr[EndPtr + 2] = (byte)CRCBoot;
+                                                    FirmwareImage[EndPtr + 2] = (byte)CRCBoot;
 
 
 
@@ -2639,7 +2640,7 @@ namespace RenbeRo
 
 
                                                     // Code1 and Code2 come from Timer_Boot and are sent
-                                                    // with Cmd72. TempByte2 keeps Code2 for decoding the
+                                                    // with Cmd72. CodingKey keeps Code2 for decoding the
                                                     // replies that follow.
                                                     Code1 = (byte)Timer_Boot;
                                                     Code2 = (byte)((Timer_Boot / 0x100) + 5);
@@ -2647,7 +2648,7 @@ namespace RenbeRo
 
 
 
-                                                    TempByte2 = Code2;
+                                                    CodingKey = Code2;
 
 
                                                     Cmd72[2] = Code1;
@@ -2898,8 +2899,8 @@ namespace RenbeRo
                                             case 132:
                                                 
 
-                                                byte TempCntB = 2;
-                                                byte BytesB = 0;
+                                                byte DataPtr = 2;
+                                                byte BytesLeft = 0;
                                                 for (i = 0; i < 10; i++)
                                                 {
                                                     // Only the values whose bit is set in
@@ -2908,15 +2909,15 @@ namespace RenbeRo
                                                     // bytes. Example: 02 12 34 → 0x1234.
                                                     if ((OBD_AV_SET_Mask & (1 << i)) != 0)
                                                     {
-                                                        BytesB = RecBufData[TempCntB];
+                                                        BytesLeft = RecBufData[DataPtr];
                                                         ArrOBD_AV[i] = 0;
-                                                        while (BytesB > 0)
+                                                        while (BytesLeft > 0)
                                                         {
-                                                            BytesB--;
-                                                            TempCntB++;
-                                                            ArrOBD_AV[i] |= (ushort)(RecBufData[TempCntB]<<(BytesB*8));
+                                                            BytesLeft--;
+                                                            DataPtr++;
+                                                            ArrOBD_AV[i] |= (ushort)(RecBufData[DataPtr]<<(BytesLeft*8));
                                                         };
-                                                        TempCntB++;
+                                                        DataPtr++;
                                                         switch (i)
                                                         {
                                                             case 0: //STFT_1
@@ -2962,7 +2963,7 @@ namespace RenbeRo
 
 
                                             case 135:
-                                                string tempstr = null;
+                                                string code = null;
                                                 textBoxOBDErrorsDescription2.Text = "";
                                                 listBoxOBDErrors.Items.Clear();
                                                 if (RecBufData[2] > 0)
@@ -2974,13 +2975,13 @@ namespace RenbeRo
                                                     // out.
                                                     for (i = 0; i < RecBufData[1] - 1; i += 2)
                                                     {
-                                                        tempstr = Convert.ToString(((RecBufData[i + 3] >> 4) & 3));
-                                                        tempstr += Convert.ToString((RecBufData[i + 3] & 0x0F));
-                                                        tempstr += Convert.ToString(((RecBufData[i + 4] >> 4) & 0x0F));
-                                                        tempstr += Convert.ToString((RecBufData[i + 4] & 0x0F));
-                                                        if ((tempstr != "0000") && (tempstr != "3151515")) 
+                                                        code = Convert.ToString(((RecBufData[i + 3] >> 4) & 3));
+                                                        code += Convert.ToString((RecBufData[i + 3] & 0x0F));
+                                                        code += Convert.ToString(((RecBufData[i + 4] >> 4) & 0x0F));
+                                                        code += Convert.ToString((RecBufData[i + 4] & 0x0F));
+                                                        if ((code != "0000") && (code != "3151515")) 
                                                         {
-                                                            listBoxOBDErrors.Items.Add("P" + tempstr);
+                                                            listBoxOBDErrors.Items.Add("P" + code);
                                                         };
                                                         
                                                         
