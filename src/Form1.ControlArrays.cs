@@ -216,7 +216,7 @@ namespace RenbeRo
         {
             // Each track position doubles the delay: position 1 shows 1 sec, position 6 shows 32
             // sec.
-            labelSLDelay.Text = Convert.ToString((int)Math.Pow(2.0, (double)(trackBarSLDelay.Value - 1))) + " sec";
+            labelSLDelay.Text = Convert.ToString((int)Math.Pow(2.0, trackBarSLDelay.Value - 1)) + " sec";
             Timer_SLDelay = 5;
         }
 

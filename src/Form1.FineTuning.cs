@@ -78,20 +78,20 @@ namespace RenbeRo
 
         public void Left_Curve()
         {
-            decimal sm = (this.numericUpDownArr[0].Value - this.numericUpDownArr[5].Value) / 5;
-            this.numericUpDownArr[1].Value = this.numericUpDownArr[0].Value - 1 * sm * 1;
-            this.numericUpDownArr[2].Value = this.numericUpDownArr[0].Value - 2 * sm * (decimal)0.9;
-            this.numericUpDownArr[3].Value = this.numericUpDownArr[0].Value - 3 * sm * (decimal)0.9;
-            this.numericUpDownArr[4].Value = this.numericUpDownArr[0].Value - 4 * sm * 1;
+            decimal step = (this.numericUpDownArr[0].Value - this.numericUpDownArr[5].Value) / 5;
+            this.numericUpDownArr[1].Value = this.numericUpDownArr[0].Value - 1 * step * 1;
+            this.numericUpDownArr[2].Value = this.numericUpDownArr[0].Value - 2 * step * 0.9m;
+            this.numericUpDownArr[3].Value = this.numericUpDownArr[0].Value - 3 * step * 0.9m;
+            this.numericUpDownArr[4].Value = this.numericUpDownArr[0].Value - 4 * step * 1;
         }
 
         public void Right_Curve()
         {
-            decimal sm = (this.numericUpDownArr[10].Value - this.numericUpDownArr[15].Value) / 5;
-            this.numericUpDownArr[11].Value = this.numericUpDownArr[10].Value - 1 * sm * 1;
-            this.numericUpDownArr[12].Value = this.numericUpDownArr[10].Value - 2 * sm * (decimal)0.9;
-            this.numericUpDownArr[13].Value = this.numericUpDownArr[10].Value - 3 * sm * (decimal)0.9;
-            this.numericUpDownArr[14].Value = this.numericUpDownArr[10].Value - 4 * sm * 1;
+            decimal step = (this.numericUpDownArr[10].Value - this.numericUpDownArr[15].Value) / 5;
+            this.numericUpDownArr[11].Value = this.numericUpDownArr[10].Value - 1 * step * 1;
+            this.numericUpDownArr[12].Value = this.numericUpDownArr[10].Value - 2 * step * 0.9m;
+            this.numericUpDownArr[13].Value = this.numericUpDownArr[10].Value - 3 * step * 0.9m;
+            this.numericUpDownArr[14].Value = this.numericUpDownArr[10].Value - 4 * step * 1;
         }
 
         public void FillMyGrid()

@@ -1193,7 +1193,7 @@ namespace RenbeRo
                                                 {
                                                     // The scroll bar runs the other way, so it is set to
                                                     // 255 minus the first coefficient.
-                                                    vScrollBar1.Value = (255 - (byte)akoefWork[0]); 
+                                                    vScrollBar1.Value = 255 - akoefWork[0]; 
                                                 }
                                                 
                                                 
