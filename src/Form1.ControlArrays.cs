@@ -506,7 +506,7 @@ namespace RenbeRo
                 //Values
                 labelArrOBDVal[i] = new Label();
                 labelArrOBDVal[i].AutoSize = false;
-                labelArrOBDVal[i].Height = 30;
+                labelArrOBDVal[i].Height = 32;
                 labelArrOBDVal[i].Font = new System.Drawing.Font("Microsoft Sans Serif", 20F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(204)));
                 labelArrOBDVal[i].Location = new System.Drawing.Point(470, 10 + i * 40);
                 labelArrOBDVal[i].Enabled = false;

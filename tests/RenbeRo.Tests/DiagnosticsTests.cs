@@ -60,6 +60,8 @@ namespace RenbeRo.Tests
                 Button[] btn = h.Get<Button[]>("buttonArrOBD");
                 Assert.True(h.PumpUntil(() => val[2].Text.EndsWith(" °C")), val[2].Text);
                 Assert.Equal("N/A", val[0].Text);
+                // Mono draws no text line that does not fit the label's height whole.
+                Assert.True(val[2].Height >= val[2].Font.Height, val[2].Height + " < " + val[2].Font.Height);
                 Assert.False(btn[9].Enabled);
 
                 h.Call("buttonArrOBD_Click", btn[0], EventArgs.Empty);
